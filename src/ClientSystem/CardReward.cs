@@ -1,0 +1,8 @@
+using UnityEngine;
+using UnityEngine.UI;
+using ProtoTable;
+using GameClient;
+
+namespace ClientSystem
+{
+}

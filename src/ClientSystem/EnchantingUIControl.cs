@@ -1,0 +1,7 @@
+using ProtoTable;
+using Network;
+using Protocol;
+
+namespace ClientSystem
+{
+}

@@ -1,0 +1,6 @@
+using GameClient;
+using ProtoTable;
+
+namespace ClientSystem
+{
+}

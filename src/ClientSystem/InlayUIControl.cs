@@ -1,0 +1,6 @@
+namespace ClientSystem
+{
+    using Network;
+    using Protocol;
+    using ProtoTable;
+}

@@ -1,0 +1,8 @@
+using ProtoTable;
+using Protocol;
+
+using Effect = ProtoTable.EffectTable.eEffectAttr;
+
+namespace ClientSystem
+{
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// No payload. The sub-command alone is the request.
+/// </summary>
+public class MSGC2S_GODSTWILIGHT_REQCHALLENGEMODEDATA : MSGC2S_GODSTWILIGHT
+{
+    public MSGC2S_GODSTWILIGHT_REQCHALLENGEMODEDATA()
+        : base((byte)GODSTWILIGHT_MSG.REQCHALLENGEMODEDATA)
+    {
+    }
+}

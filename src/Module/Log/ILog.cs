@@ -1,0 +1,5 @@
+namespace Module.Log
+{
+    using System.Runtime.CompilerServices;
+    using UnityEngine;
+}
