@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 using friend;
+using ClientSystem;
 public partial class DataManager : UnitySingleton<DataManager> ,IManager
 {
 
@@ -247,7 +248,8 @@ public partial class DataManager : UnitySingleton<DataManager> ,IManager
         }
 
         bDatatInitialize = true;
-        
+        if (DataInitializeEvent != null)
+            DataInitializeEvent();
     }
 
     // ***************************************************************************************

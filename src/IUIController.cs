@@ -1,3 +1,5 @@
+using ClientSystem;
+
 public interface IUIController
 {
     void OnUIEvent(string name, EUIEvent envent);

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
+using ClientSystem;
 
 /// <summary>
 /// Keeps the current map and region state in statics and drives client and server scene type
@@ -452,6 +453,7 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
         // A fresh SceneInfo on each Init. Map assets load asynchronously, so sceneInfo may still
         // be empty right after this returns.
         CurSceneInfo = new SceneInfo();
+        UnitySingleton<DataManager>.Instance.DataInitializeEvent += OnDatatInitialize;
         LoadMapList();
         return true;
     }

@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+public class AlchemyGold
+{
+    [XmlAttribute]
+    public int level;
+    [XmlAttribute]
+    public int value;
+}

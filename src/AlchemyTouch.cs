@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+
+public class AlchemyTouch
+{
+    [XmlAttribute]
+    public int useNumber;
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// A finished asset request from a bundle, handed to the LoadedHander delegates.
+/// </summary>
+public class AssetBundleLoadAssetOperation
+{
+}

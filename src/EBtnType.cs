@@ -1,0 +1,5 @@
+public enum EBtnType
+{
+    OK,
+    Cancel,
+}

@@ -1,0 +1,6 @@
+public enum ECHATTYPE
+{
+    CHAT_ALL,
+    CHAT_WORLD,
+    CHAT_BATTLE,
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// One equipment entry, handed to LoadedHanderEquip listeners.
+/// </summary>
+public class EquipInfo
+{
+}

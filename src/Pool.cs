@@ -1,0 +1,6 @@
+/// <summary>
+/// Reusable objects of one kind, handed to OnLoadPool listeners.
+/// </summary>
+public class Pool
+{
+}

@@ -1,0 +1,6 @@
+public class RecastRatio
+{
+    public float ValueMin;
+    public float ValueMax;
+    public int ColorLevel;
+}

@@ -1,0 +1,4 @@
+public class RegionList
+{
+    public RegionInfo regioninfo = new RegionInfo();
+}

@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+
+public class ShenMoLevelInfo
+{
+    [XmlAttribute]
+    public int Level;
+}

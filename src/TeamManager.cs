@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The main player's team.
+/// </summary>
+public class TeamManager : UnitySingleton<TeamManager>
+{
+    public List<uint> members = new List<uint>();
+
+    public void ClearTeamData()
+    {
+        members.Clear();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+public class TextItem
+{
+    [XmlAttribute]
+    public int ID;
+    [XmlAttribute]
+    public string Text;
+}

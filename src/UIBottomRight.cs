@@ -1,0 +1,4 @@
+public class UIBottomRight : UIWindow
+{
+    public static bool bSetAutoFight = false;
+}

@@ -1,0 +1,4 @@
+public class UIBottom_new : UIWindow
+{
+    public static bool bUpdateVoiceShow = false;
+}

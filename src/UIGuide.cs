@@ -1,0 +1,4 @@
+public class UIGuide : UIWindow
+{
+    public static bool bShowGuide = false;
+}

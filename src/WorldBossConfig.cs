@@ -1,0 +1,6 @@
+/// <summary>
+/// World boss config ("leaderwar").
+/// </summary>
+public class WorldBossConfig : UnityEngine.Object
+{
+}

@@ -1,0 +1,55 @@
+// Stand-in for Unity's Component, written as plain .NET code so the game's scripts run without Unity.
+// This is not the real engine.
+using System;
+
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        // The GameObject this component belongs to (set by the engine stand-in).
+        internal GameObject gameObjectRef;
+
+        public GameObject gameObject
+        {
+            get { return gameObjectRef; }
+        }
+
+        public Transform transform
+        {
+            get { return gameObjectRef != null ? gameObjectRef.transform : null; }
+        }
+
+        public T GetComponent<T>()
+        {
+            return gameObjectRef != null ? gameObjectRef.GetComponent<T>() : default(T);
+        }
+
+        public Component GetComponent(Type t)
+        {
+            return gameObjectRef != null ? gameObjectRef.GetComponent(t) : null;
+        }
+
+        public string tag
+        {
+            get { return gameObjectRef != null ? gameObjectRef.tag : null; }
+            set
+            {
+                if (gameObjectRef != null)
+                    gameObjectRef.tag = value;
+            }
+        }
+
+        internal override string GetNameCore()
+        {
+            return gameObjectRef != null ? gameObjectRef.name : base.GetNameCore();
+        }
+
+        internal override void SetNameCore(string value)
+        {
+            if (gameObjectRef != null)
+                gameObjectRef.name = value;
+            else
+                base.SetNameCore(value);
+        }
+    }
+}
