@@ -75,7 +75,8 @@ public static class Program
 
     static bool Wait(Func<bool> condition)
     {
-        return EngineLoop.RunUntil(condition, 3000);
+        // A frame a millisecond, so that frames from the server stand-in arrive between frames.
+        return EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(1); return condition(); }, 3000);
     }
 
     static int Fail(string why)

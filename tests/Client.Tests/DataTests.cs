@@ -177,7 +177,7 @@ namespace Client.Tests
             data.DeseriseBackSystemData(BackSystemBytes(1));
             BackSystemData back = data.GetBackSystemData();
             Assert.True(UIBackSystem.bResetUIData);
-            Assert.Equal(1, back.backList.Count);
+            Assert.Single(back.backList);
             Assert.Equal(2, back.backList[0].canGetNum);
             Assert.Equal(40, back.backList[0].gemCost);
             Assert.Equal(100, back.backList[0].currencyRList[0].rewardNum);

@@ -25,7 +25,8 @@ namespace Client.Tests
         [Fact]
         public void MenuShowsBothRowsFromTheConfig()
         {
-            UnitySingleton<DataManager>.Instance.SetSystemsRedTip(10, true);
+            TestClient.Boot();
+            UnitySingleton<DataManager>.Instance.UpdateBackSystemInfo(new MSGS2C_RETRIEVE_UPDATEINFO { totalgold = 10 });
             Transform menu = OpenMenu();
             Transform top = menu.Find("First/Grid");
             Assert.Equal(3, top.childCount);
@@ -39,7 +40,7 @@ namespace Client.Tests
             Transform bottom = UIManager.Instance.GetUIByID(UI_ID_NAME.UIFunctionButton_B).transform;
             Assert.True(bottom.gameObject.activeSelf);
             Assert.Equal("Mail", bottom.Find("First/Grid/Btn4/Label").GetComponent<UILabel>().text);
-            UnitySingleton<DataManager>.Instance.SetSystemsRedTip(10, false);
+            UnitySingleton<DataManager>.Instance.UpdateBackSystemInfo(new MSGS2C_RETRIEVE_UPDATEINFO());
         }
 
         [Fact]

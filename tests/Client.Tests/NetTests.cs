@@ -31,7 +31,7 @@ namespace Client.Tests
             {
                 TestClient.Server.Send(new byte[] { 99, 98, 97 });
                 TestClient.Server.Send(Packet.Encode(new MSGS2C_RETRIEVE_UPDATEINFO { retrieveid = 1, remaincount = 0, totalgold = 0, totalgem = 77 }));
-                EngineLoop.RunUntil(() => UnitySingleton<DataManager>.Instance.GetBackSystemData().backTotalGem == 77, 200);
+                TestClient.Wait(() => UnitySingleton<DataManager>.Instance.GetBackSystemData().backTotalGem == 77);
             }
             finally
             {

@@ -13,8 +13,8 @@ namespace Client.Tests
         public void StartLoadsTheDataAndReachesTheLoginScene()
         {
             TestClient.Boot();
-            Assert.Equal(ClientSceneType.SCENE_LOGIN, SceneManager.CurClientSceneType);
-            Assert.Equal("login", Application.loadedLevelName);
+            Assert.Equal(ClientSceneType.SCENE_LOGIN, TestClient.BootSceneType);
+            Assert.Equal("login", TestClient.BootLevel);
             Assert.True(UnitySingleton<DataManager>.Instance.LoadOver);
             Assert.Contains("SCENE_START->SCENE_LOADING", TestClient.BootLog);
             Assert.Contains("SCENE_LOADING->SCENE_LOGIN", TestClient.BootLog);

@@ -17,6 +17,8 @@ namespace Client.Tests
     {
         public static GameServer Server;
         public static string BootLog;
+        public static ClientSceneType BootSceneType;
+        public static string BootLevel;
 
         public static void Boot()
         {
@@ -43,6 +45,8 @@ namespace Client.Tests
                 File.Delete(unknown);
             }
             BootLog = log.ToString();
+            BootSceneType = SceneManager.CurClientSceneType;
+            BootLevel = Application.loadedLevelName;
         }
 
         /// <summary>
@@ -56,8 +60,8 @@ namespace Client.Tests
             msg.usage = usage;
             Server.Send(Packet.Encode(msg));
             string scene = UnitySingleton<DataManager>.Instance.GetMapNameByID(mapID);
-            Assert.True(EngineLoop.RunUntil(() => Application.loadedLevelName == "loading", 3000));
-            Assert.True(EngineLoop.RunUntil(() => Application.loadedLevelName == scene && SceneManager.CurClientSceneType == ClientSceneType.SCENE_MAP, 3000));
+            Assert.True(Wait(() => Application.loadedLevelName == "loading"));
+            Assert.True(Wait(() => Application.loadedLevelName == scene && SceneManager.CurClientSceneType == ClientSceneType.SCENE_MAP));
             EngineLoop.Run(2);
         }
 
@@ -65,7 +69,16 @@ namespace Client.Tests
         {
             Boot();
             UnitySingleton<SceneManager>.Instance.GoLoginScene();
+            Assert.True(Wait(() => Application.loadedLevelName == "loading"));
             Assert.True(EngineLoop.RunUntil(() => Application.loadedLevelName == "login" && SceneManager.CurClientSceneType == ClientSceneType.SCENE_LOGIN, 3000));
+        }
+
+        /// <summary>
+        /// Steps the player loop, a frame a millisecond, until the condition holds or 3000 frames ran.
+        /// </summary>
+        public static bool Wait(Func<bool> condition)
+        {
+            return EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(1); return condition(); }, 3000);
         }
 
         /// <summary>
@@ -73,7 +86,7 @@ namespace Client.Tests
         /// </summary>
         public static List<byte[]> FramesAfter(int count)
         {
-            EngineLoop.RunUntil(() => Server.Received.Count > count, 200);
+            Wait(() => Server.Received.Count > count);
             System.Threading.Thread.Sleep(50);
             List<byte[]> frames = Server.Received;
             return frames.GetRange(count, frames.Count - count);
