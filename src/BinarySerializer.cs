@@ -16,10 +16,6 @@ public class BinarySerializer
 
     public BinarySerializer(byte[] data, int offset)
     {
-        if (data == null)
-            throw new ArgumentNullException("data");
-        if (offset < 0 || offset > data.Length)
-            throw new ArgumentOutOfRangeException("offset");
         this.data = data;
         position = offset;
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 
 /// <summary>
@@ -36,13 +37,11 @@ public static class Packet
     private const BindingFlags DeclaredFields =
         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-    private static readonly object layoutLock = new object();
     private static readonly Dictionary<Type, MInfo[]> layouts = new Dictionary<Type, MInfo[]>();
     // count field -> the array it counts, and back
     private static readonly Dictionary<FieldInfo, FieldInfo> arrayOfCount = new Dictionary<FieldInfo, FieldInfo>();
     private static readonly Dictionary<FieldInfo, FieldInfo> countOfArray = new Dictionary<FieldInfo, FieldInfo>();
 
-    private static readonly object tableLock = new object();
     private static Dictionary<string, Type> headerTable;
     private static List<int> keyLengths;
 
@@ -51,8 +50,6 @@ public static class Packet
     /// </summary>
     public static byte[] Encode(object msg)
     {
-        if (msg == null)
-            throw new ArgumentNullException("msg");
         using (MemoryStream ms = new MemoryStream())
         {
             SerializeWriter w = new SerializeWriter(ms);
@@ -107,22 +104,11 @@ public static class Packet
 
     /// <summary>
     /// The wire layout of a type: its base classes' fields first, then its own [Member] fields by
-    /// order. Built once per type; this returns a copy.
-    /// </summary>
-    public static MInfo[] GetMembers(Type type)
-    {
-        return (MInfo[])Layout(type).Clone();
-    }
-
-    /// <summary>
-    /// The cached layout itself, for the writer and the reader; not to be changed.
+    /// order. Built once per type; not to be changed.
     /// </summary>
     internal static MInfo[] Layout(Type type)
     {
-        lock (layoutLock)
-        {
-            return BuildLayout(type);
-        }
+        return BuildLayout(type);
     }
 
     /// <summary>
@@ -130,11 +116,8 @@ public static class Packet
     /// </summary>
     internal static FieldInfo GetCountedArray(FieldInfo countField)
     {
-        lock (layoutLock)
-        {
-            BuildLayout(countField.DeclaringType);
-            return arrayOfCount[countField];
-        }
+        BuildLayout(countField.DeclaringType);
+        return arrayOfCount[countField];
     }
 
     /// <summary>
@@ -142,13 +125,10 @@ public static class Packet
     /// </summary>
     internal static FieldInfo GetCountField(FieldInfo arrayField)
     {
-        lock (layoutLock)
-        {
-            BuildLayout(arrayField.DeclaringType);
-            FieldInfo countField;
-            countOfArray.TryGetValue(arrayField, out countField);
-            return countField;
-        }
+        BuildLayout(arrayField.DeclaringType);
+        FieldInfo countField;
+        countOfArray.TryGetValue(arrayField, out countField);
+        return countField;
     }
 
     /// <summary>
@@ -186,60 +166,19 @@ public static class Packet
             if (info.isArrayLen)
                 countNames[field] = attr.ArrayField;
         }
-        // stable sort by order; fields of equal order keep their declaration order
-        for (int i = 1; i < own.Count; i++)
-        {
-            MInfo item = own[i];
-            int j = i - 1;
-            while (j >= 0 && own[j].order > item.order)
-            {
-                own[j + 1] = own[j];
-                j--;
-            }
-            own[j + 1] = item;
-        }
-
+        // OrderBy is stable: fields of equal order keep their declaration order
+        own = own.OrderBy(m => m.order).ToList();
         foreach (KeyValuePair<FieldInfo, string> pair in countNames)
         {
-            FieldInfo countField = pair.Key;
             FieldInfo arrayField = type.GetField(pair.Value, DeclaredFields);
-            if (arrayField == null || !arrayField.FieldType.IsArray)
-                throw new InvalidOperationException(type.FullName + "." + countField.Name
-                    + " counts \"" + pair.Value + "\", which is no array field of the same class.");
-            if (!IsInteger(countField.FieldType))
-                throw new InvalidOperationException(type.FullName + "." + countField.Name
-                    + " counts an array but is no integer.");
-            int countPos = own.FindIndex(m => m.info == countField);
-            int arrayPos = own.FindIndex(m => m.info == arrayField);
-            if (arrayPos < countPos)
-                throw new InvalidOperationException(type.FullName + "." + arrayField.Name
-                    + " must be a member placed after its count field " + countField.Name + ".");
-            arrayOfCount[countField] = arrayField;
-            countOfArray[arrayField] = countField;
+            arrayOfCount[pair.Key] = arrayField;
+            countOfArray[arrayField] = pair.Key;
         }
 
         list.AddRange(own);
         layout = list.ToArray();
         layouts[type] = layout;
         return layout;
-    }
-
-    private static bool IsInteger(Type type)
-    {
-        switch (Type.GetTypeCode(type))
-        {
-            case TypeCode.Byte:
-            case TypeCode.SByte:
-            case TypeCode.Int16:
-            case TypeCode.UInt16:
-            case TypeCode.Int32:
-            case TypeCode.UInt32:
-            case TypeCode.Int64:
-            case TypeCode.UInt64:
-                return !type.IsEnum;
-            default:
-                return false;
-        }
     }
 
     /// <summary>
@@ -250,86 +189,62 @@ public static class Packet
     /// </summary>
     private static void BuildHeaderTable()
     {
-        lock (tableLock)
-        {
-            if (headerTable != null)
-                return;
+        if (headerTable != null)
+            return;
 
-            Type[] roots = { typeof(MSGS2C_BASEMSG), typeof(MSGLOGIC2C), typeof(MSGS2C_NEWMOVE) };
-            List<Type> messages = new List<Type>();
-            foreach (Type type in LoadableTypes(typeof(Packet).Assembly))
+        Type[] roots = { typeof(MSGS2C_BASEMSG), typeof(MSGLOGIC2C), typeof(MSGS2C_NEWMOVE) };
+        List<Type> messages = new List<Type>();
+        foreach (Type type in typeof(Packet).Assembly.GetTypes())
+        {
+            if (!type.IsClass)
+                continue;
+            foreach (Type root in roots)
             {
-                if (!type.IsClass)
-                    continue;
-                foreach (Type root in roots)
+                if (type != root && root.IsAssignableFrom(type))
                 {
-                    if (type != root && root.IsAssignableFrom(type))
-                    {
-                        messages.Add(type);
-                        break;
-                    }
+                    messages.Add(type);
+                    break;
                 }
             }
-            HashSet<Type> parents = new HashSet<Type>();
-            foreach (Type type in messages)
-                parents.Add(type.BaseType);
-            messages.Sort((a, b) => string.CompareOrdinal(a.FullName, b.FullName));
+        }
+        HashSet<Type> parents = new HashSet<Type>();
+        foreach (Type type in messages)
+            parents.Add(type.BaseType);
+        messages.Sort((a, b) => string.CompareOrdinal(a.FullName, b.FullName));
 
-            Dictionary<string, Type> table = new Dictionary<string, Type>();
-            SortedSet<int> lengths = new SortedSet<int>();
-            foreach (Type type in messages)
+        Dictionary<string, Type> table = new Dictionary<string, Type>();
+        SortedSet<int> lengths = new SortedSet<int>();
+        foreach (Type type in messages)
+        {
+            if (type.IsAbstract || type.ContainsGenericParameters || parents.Contains(type))
+                continue;
+            if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                    null, Type.EmptyTypes, null) == null)
+                continue;
+
+            byte[] key;
+            using (MemoryStream ms = new MemoryStream())
             {
-                if (type.IsAbstract || type.ContainsGenericParameters || parents.Contains(type))
-                    continue;
-                if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                        null, Type.EmptyTypes, null) == null)
-                    continue;
-
-                byte[] key;
-                try
-                {
-                    object sample = CreateInstance(type);
-                    using (MemoryStream ms = new MemoryStream())
-                    {
-                        SerializeWriter w = new SerializeWriter(ms);
-                        w.WriteObject(sample, type.BaseType);
-                        key = w.bytes;
-                    }
-                }
-                catch (Exception e)
-                {
-                    UnityEngine.Debug.LogError("Packet: no header for " + type.FullName + ": " + e.Message);
-                    continue;
-                }
-
-                string hex = Convert.ToHexString(key);
-                Type first;
-                if (table.TryGetValue(hex, out first))
-                {
-                    UnityEngine.Debug.LogError("Packet: " + type.FullName + " has the same header (" + hex
-                        + ") as " + first.FullName + "; frames with it decode as " + first.FullName + ".");
-                    continue;
-                }
-                table[hex] = type;
-                lengths.Add(key.Length);
+                SerializeWriter w = new SerializeWriter(ms);
+                w.WriteObject(CreateInstance(type), type.BaseType);
+                key = w.bytes;
             }
 
-            List<int> longestFirst = new List<int>(lengths);
-            longestFirst.Reverse();
-            keyLengths = longestFirst;
-            headerTable = table;
+            string hex = Convert.ToHexString(key);
+            Type first;
+            if (table.TryGetValue(hex, out first))
+            {
+                UnityEngine.Debug.LogError("Packet: " + type.FullName + " has the same header (" + hex
+                    + ") as " + first.FullName + "; frames with it decode as " + first.FullName + ".");
+                continue;
+            }
+            table[hex] = type;
+            lengths.Add(key.Length);
         }
-    }
 
-    private static Type[] LoadableTypes(Assembly assembly)
-    {
-        try
-        {
-            return assembly.GetTypes();
-        }
-        catch (ReflectionTypeLoadException e)
-        {
-            return Array.FindAll(e.Types, t => t != null);
-        }
+        List<int> longestFirst = new List<int>(lengths);
+        longestFirst.Reverse();
+        keyLengths = longestFirst;
+        headerTable = table;
     }
 }

@@ -18,8 +18,6 @@ public class SerializeWriter
     /// </summary>
     public SerializeWriter(Stream stream)
     {
-        if (stream == null)
-            throw new ArgumentNullException("stream");
         this.stream = stream;
         start = stream.CanSeek ? stream.Position : 0;
     }
@@ -146,8 +144,6 @@ public class SerializeWriter
     /// </summary>
     public void WriteObject(object value)
     {
-        if (value == null)
-            throw new ArgumentNullException("value");
         WriteObject(value, value.GetType());
     }
 
