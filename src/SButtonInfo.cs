@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 /// <summary>
-/// A second-row button.
+/// A button of the function menu. NameIndex and TipIndex are string table ids.
 /// </summary>
 [Serializable]
 public class SButtonInfo
