@@ -42,6 +42,8 @@ namespace Client.Tests
             Assert.True(TestClient.Has(frames, 21, 1, CMD.MSG_C2LOGIC_CLIENTSWITCH_QUEST));
             Assert.True(TestClient.Has(frames, 21, 1, CMD.MSG_C2LOGIC_LOADRESOURCECOMPLETE));
             Assert.Equal(1u, SceneManager.CurMapID);
+            Assert.Equal(10u, SceneManager.CurRegionID);
+            Assert.Equal(2, SceneManager.CurMapLine);
             Assert.Equal(1, SceneManager.CurMapInfo.MapID);
             Assert.Equal("map001_bg", SoundManager.Instance.musicName);
             Assert.Equal(45f, SceneManager.CurMapRotationY);

@@ -58,6 +58,8 @@ namespace Client.Tests
             MSGS2C_RGNENTER msg = new MSGS2C_RGNENTER();
             msg.nMapID = msg.nMapResID = mapID;
             msg.usage = usage;
+            msg.nRegionID = mapID * 10;
+            msg.switchid = 2;
             Server.Send(Packet.Encode(msg));
             string scene = UnitySingleton<DataManager>.Instance.GetMapNameByID(mapID);
             Assert.True(Wait(() => Application.loadedLevelName == "loading"));
