@@ -65,6 +65,7 @@ namespace Client.Tests
             Assert.True(Wait(() => Application.loadedLevelName == "loading"));
             Assert.True(Wait(() => Application.loadedLevelName == scene && SceneManager.CurClientSceneType == ClientSceneType.SCENE_MAP));
             EngineLoop.Run(2);
+            Assert.Empty(EngineLoop.Errors);
         }
 
         public static void GoLogin()
