@@ -103,20 +103,11 @@ public static class Packet
     }
 
     /// <summary>
-    /// The wire layout of a type: its base classes' fields first, then its own [Member] fields by
-    /// order. Built once per type; not to be changed.
-    /// </summary>
-    internal static MInfo[] Layout(Type type)
-    {
-        return BuildLayout(type);
-    }
-
-    /// <summary>
     /// The array a count field ([Member(n, "array")]) counts.
     /// </summary>
     internal static FieldInfo GetCountedArray(FieldInfo countField)
     {
-        BuildLayout(countField.DeclaringType);
+        Layout(countField.DeclaringType);
         return arrayOfCount[countField];
     }
 
@@ -125,7 +116,7 @@ public static class Packet
     /// </summary>
     internal static FieldInfo GetCountField(FieldInfo arrayField)
     {
-        BuildLayout(arrayField.DeclaringType);
+        Layout(arrayField.DeclaringType);
         FieldInfo countField;
         countOfArray.TryGetValue(arrayField, out countField);
         return countField;
@@ -139,7 +130,11 @@ public static class Packet
         return Activator.CreateInstance(type, true);
     }
 
-    private static MInfo[] BuildLayout(Type type)
+    /// <summary>
+    /// The wire layout of a type: its base classes' fields first, then its own [Member] fields by
+    /// order. Built once per type; not to be changed.
+    /// </summary>
+    internal static MInfo[] Layout(Type type)
     {
         MInfo[] layout;
         if (layouts.TryGetValue(type, out layout))
@@ -148,7 +143,7 @@ public static class Packet
         List<MInfo> list = new List<MInfo>();
         Type baseType = type.BaseType;
         if (baseType != null && baseType != typeof(object) && baseType != typeof(ValueType))
-            list.AddRange(BuildLayout(baseType));
+            list.AddRange(Layout(baseType));
 
         List<MInfo> own = new List<MInfo>();
         Dictionary<FieldInfo, string> countNames = new Dictionary<FieldInfo, string>();
