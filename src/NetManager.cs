@@ -111,6 +111,10 @@ public class NetManager : UnitySingleton<NetManager>, IManager
             SceneManager.msgRgnenter = rgn;
             UnitySingleton<SceneManager>.Instance.LoadScene(UnitySingleton<DataManager>.Instance.GetMapNameByID(rgn.nMapResID), true);
         }
+        else if (msg is MSGS2C_RETRIEVE_ALLINFO)
+        {
+            UnitySingleton<DataManager>.Instance.DeseriseBackSystemData(((MSGS2C_RETRIEVE_ALLINFO)msg).data);
+        }
         else if (msg is MSGS2C_RETRIEVE_UPDATEINFO)
         {
             UnitySingleton<DataManager>.Instance.UpdateBackSystemInfo((MSGS2C_RETRIEVE_UPDATEINFO)msg);

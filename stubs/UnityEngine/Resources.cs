@@ -2,11 +2,14 @@
 // This is not the real engine. Assets are plain files under Resources.root:
 //   <path>.prefab               -> a prefab GameObject (text format below)
 //   <path>.xml / .txt / .bytes  -> a TextAsset
-// Prefab format, one line per object: "<path> <ComponentType> <ComponentType> ...", where path "." is the
-// root and "A/B" an object below it; blank lines and lines starting with '#' are skipped.
+// Prefab format, one line per object: "<path> <ComponentType> [field=value ...] <ComponentType> ...", where
+// path "." is the root and "A/B" an object below it, and field=value sets a serialized field of the component
+// before it; blank lines and lines starting with '#' are skipped.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Text;
 
 namespace UnityEngine
@@ -126,21 +129,41 @@ namespace UnityEngine
 
                 string[] tokens = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 GameObject go = ObjectAt(tokens[0], prefabRoot, byPath);
+                Component component = null;
                 for (int i = 1; i < tokens.Length; i++)
                 {
+                    int eq = tokens[i].IndexOf('=');
+                    if (eq > 0 && component != null)
+                    {
+                        SetField(component, tokens[i].Substring(0, eq), tokens[i].Substring(eq + 1));
+                        continue;
+                    }
                     Type type = TypeFinder.FindComponentType(tokens[i]);
                     if (type == null)
                     {
                         Debug.LogError("Prefab " + file + " line " + lineNumber + ": component type '" + tokens[i] + "' not found.");
                         continue;
                     }
-                    if (type != typeof(Transform))
-                        go.AddComponent(type);
+                    component = type == typeof(Transform) ? go.transform : go.AddComponent(type);
                 }
             }
 
             prefabs[key] = prefabRoot;
             return prefabRoot;
+        }
+
+        // Sets a serialized field of a prefab's component from its text (an enum by its name).
+        private static void SetField(Component component, string name, string text)
+        {
+            foreach (FieldInfo field in Cloning.SerializedFields(component.GetType()))
+            {
+                if (field.Name != name)
+                    continue;
+                Type type = field.FieldType;
+                field.SetValue(component, type.IsEnum ? Enum.Parse(type, text) : Convert.ChangeType(text, type, CultureInfo.InvariantCulture));
+                return;
+            }
+            Debug.LogError("Prefab field " + component.GetType().Name + "." + name + " not found.");
         }
 
         // The object at a "/"-separated path below the prefab root, creating missing ones on the way.

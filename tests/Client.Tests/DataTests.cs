@@ -167,6 +167,15 @@ namespace Client.Tests
             return ms.ToArray();
         }
 
+        /// <summary>
+        /// The server stand-in sends the whole retrieve list; the player loop runs until done holds.
+        /// </summary>
+        static void SendBackSystem(int entries, System.Func<bool> done)
+        {
+            TestClient.Server.Send(Packet.Encode(new MSGS2C_RETRIEVE_ALLINFO { data = BackSystemBytes(entries) }));
+            Assert.True(TestClient.Wait(done));
+        }
+
         [Fact]
         public void RetrieveSystemIsRebuiltFromServerBytesAndUpdated()
         {
@@ -174,7 +183,7 @@ namespace Client.Tests
             UIManager ui = UnitySingleton<UIManager>.Instance;
             ui.Open(UI_ID_NAME.UIBackSystem);
             UIBackSystem.bResetUIData = false;
-            data.DeseriseBackSystemData(BackSystemBytes(1));
+            SendBackSystem(1, () => UIBackSystem.bResetUIData);
             BackSystemData back = data.GetBackSystemData();
             Assert.True(UIBackSystem.bResetUIData);
             Assert.Single(back.backList);
@@ -193,8 +202,7 @@ namespace Client.Tests
             Assert.Equal(1, back.backList[0].canGetNum);
             Assert.Equal(5, back.backTotalGold);
 
-            data.DeseriseBackSystemData(BackSystemBytes(0));
-            Assert.False(ui.HasThisUI(UI_ID_NAME.UIBackSystem));
+            SendBackSystem(0, () => !ui.HasThisUI(UI_ID_NAME.UIBackSystem));
             Assert.False(data.NeedShowBackSBtn());
         }
 

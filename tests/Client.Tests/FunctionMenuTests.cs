@@ -61,6 +61,10 @@ namespace Client.Tests
             Assert.False(menu.gameObject.activeSelf);
             Assert.False(UIManager.Instance.GetUIByID(UI_ID_NAME.UIFunctionButton_B).activeSelf);
             Assert.True(UIManager.Instance.HasThisUI(UI_ID_NAME.UIBottom));
+
+            TestClient.EnterMap(1, 0);
+            Assert.False(UIManager.Instance.HasThisUI(UI_ID_NAME.UIVip));
+            Assert.True(UIManager.Instance.HasThisUI(UI_ID_NAME.UIBottom));
         }
 
         [Fact]
