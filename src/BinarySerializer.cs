@@ -1,5 +1,4 @@
 using System;
-using System.Buffers.Binary;
 using System.Collections;
 using System.IO;
 using System.Reflection;
@@ -18,14 +17,6 @@ public class BinarySerializer
     {
         this.data = data;
         position = offset;
-    }
-
-    /// <summary>
-    /// Index of the next byte to read.
-    /// </summary>
-    public int Position
-    {
-        get { return position; }
     }
 
     /// <summary>
@@ -54,42 +45,42 @@ public class BinarySerializer
 
     public short ReadShort()
     {
-        return BinaryPrimitives.ReadInt16LittleEndian(Take(2));
+        return BitConverter.ToInt16(TakeLittleEndian(2), 0);
     }
 
     public ushort ReadUShort()
     {
-        return BinaryPrimitives.ReadUInt16LittleEndian(Take(2));
+        return BitConverter.ToUInt16(TakeLittleEndian(2), 0);
     }
 
     public int ReadInt()
     {
-        return BinaryPrimitives.ReadInt32LittleEndian(Take(4));
+        return BitConverter.ToInt32(TakeLittleEndian(4), 0);
     }
 
     public uint ReadUInt()
     {
-        return BinaryPrimitives.ReadUInt32LittleEndian(Take(4));
+        return BitConverter.ToUInt32(TakeLittleEndian(4), 0);
     }
 
     public long ReadLong()
     {
-        return BinaryPrimitives.ReadInt64LittleEndian(Take(8));
+        return BitConverter.ToInt64(TakeLittleEndian(8), 0);
     }
 
     public ulong ReadULong()
     {
-        return BinaryPrimitives.ReadUInt64LittleEndian(Take(8));
+        return BitConverter.ToUInt64(TakeLittleEndian(8), 0);
     }
 
     public float ReadFloat()
     {
-        return BitConverter.Int32BitsToSingle(ReadInt());
+        return BitConverter.ToSingle(TakeLittleEndian(4), 0);
     }
 
     public double ReadDouble()
     {
-        return BitConverter.Int64BitsToDouble(ReadLong());
+        return BitConverter.ToDouble(TakeLittleEndian(8), 0);
     }
 
     /// <summary>
@@ -97,7 +88,11 @@ public class BinarySerializer
     /// </summary>
     public byte[] ReadBytes(int count)
     {
-        return Take(count).ToArray();
+        Need(count);
+        byte[] bytes = new byte[count];
+        Array.Copy(data, position, bytes, 0, count);
+        position += count;
+        return bytes;
     }
 
     /// <summary>
@@ -225,12 +220,12 @@ public class BinarySerializer
         return (int)count;
     }
 
-    private ReadOnlySpan<byte> Take(int count)
+    private byte[] TakeLittleEndian(int count)
     {
-        Need(count);
-        ReadOnlySpan<byte> span = new ReadOnlySpan<byte>(data, position, count);
-        position += count;
-        return span;
+        byte[] bytes = ReadBytes(count);
+        if (!BitConverter.IsLittleEndian)
+            Array.Reverse(bytes);
+        return bytes;
     }
 
     private void Need(int count)

@@ -9,7 +9,13 @@ public class BuildingManager : UnitySingleton<BuildingManager>
 
     public Building GetPlayersToSelect(float dist, uint curID)
     {
-        Building b = SelectableObj.FindNearest(buildings, dist, curID, o => DataManager.Instance.BuildIsSelcted(o.ID));
+        Building b = null;
+        float nearestDis = dist;
+        for (int i = 0; i < buildings.Count; i++)
+        {
+            if (!DataManager.Instance.BuildIsSelcted(buildings[i].ID) && SelectableObj.IsNearer(buildings[i], curID, ref nearestDis))
+                b = buildings[i];
+        }
         if (b != null)
             DataManager.Instance.OnBuildIsSelect(b.ID);
         return b;
@@ -17,7 +23,12 @@ public class BuildingManager : UnitySingleton<BuildingManager>
 
     public bool InBuildingList(uint id)
     {
-        return buildings.Exists(b => b.ID == id);
+        for (int i = 0; i < buildings.Count; i++)
+        {
+            if (buildings[i].ID == id)
+                return true;
+        }
+        return false;
     }
 
     public void RemoveAll()

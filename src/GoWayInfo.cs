@@ -16,8 +16,14 @@ public class GoWayInfo
     public bool GoWay()
     {
         UI_ID_NAME id;
-        if (!Enum.TryParse(ui, out id))
+        try
+        {
+            id = (UI_ID_NAME)Enum.Parse(typeof(UI_ID_NAME), ui);
+        }
+        catch (ArgumentException)
+        {
             return false;
+        }
         UIManager.Instance.Open(id);
         return true;
     }

@@ -10,7 +10,13 @@ public class MonsterManager : UnitySingleton<MonsterManager>
 
     public Monster GetMonsterBySelect(float dist, uint curID, bool onlyCarriage)
     {
-        Monster m = SelectableObj.FindNearest(monsters, dist, curID, o => (onlyCarriage && !o.IsCarriage) || mSelectList.Contains(o.ID));
+        Monster m = null;
+        float nearestDis = dist;
+        for (int i = 0; i < monsters.Count; i++)
+        {
+            if ((!onlyCarriage || monsters[i].IsCarriage) && !mSelectList.Contains(monsters[i].ID) && SelectableObj.IsNearer(monsters[i], curID, ref nearestDis))
+                m = monsters[i];
+        }
         if (m != null)
             mSelectList.Add(m.ID);
         return m;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 
 /// <summary>
@@ -70,11 +69,6 @@ public static class Packet
         return Read(type, data);
     }
 
-    public static T Read<T>(byte[] data) where T : new()
-    {
-        return (T)Read(typeof(T), data);
-    }
-
     /// <summary>
     /// Decodes data into a new instance of type t, whatever its header.
     /// </summary>
@@ -96,7 +90,7 @@ public static class Packet
             if (length > data.Length)
                 continue;
             Type type;
-            if (headerTable.TryGetValue(Convert.ToHexString(data, 0, length), out type))
+            if (headerTable.TryGetValue(BitConverter.ToString(data, 0, length), out type))
                 return type;
         }
         return null;
@@ -157,12 +151,14 @@ public static class Packet
             info.info = field;
             info.order = attr.Order;
             info.isArrayLen = attr.ArrayField != null;
-            own.Add(info);
+            // by order; fields of equal order keep their declaration order
+            int at = own.Count;
+            while (at > 0 && own[at - 1].order > info.order)
+                at--;
+            own.Insert(at, info);
             if (info.isArrayLen)
                 countNames[field] = attr.ArrayField;
         }
-        // OrderBy is stable: fields of equal order keep their declaration order
-        own = own.OrderBy(m => m.order).ToList();
         foreach (KeyValuePair<FieldInfo, string> pair in countNames)
         {
             FieldInfo arrayField = type.GetField(pair.Value, DeclaredFields);
@@ -205,7 +201,7 @@ public static class Packet
         HashSet<Type> parents = new HashSet<Type>();
         foreach (Type type in messages)
             parents.Add(type.BaseType);
-        messages.Sort((a, b) => string.CompareOrdinal(a.FullName, b.FullName));
+        messages.Sort(CompareFullNames);
 
         Dictionary<string, Type> table = new Dictionary<string, Type>();
         SortedSet<int> lengths = new SortedSet<int>();
@@ -225,7 +221,7 @@ public static class Packet
                 key = w.bytes;
             }
 
-            string hex = Convert.ToHexString(key);
+            string hex = BitConverter.ToString(key);
             Type first;
             if (table.TryGetValue(hex, out first))
             {
@@ -241,5 +237,10 @@ public static class Packet
         longestFirst.Reverse();
         keyLengths = longestFirst;
         headerTable = table;
+    }
+
+    private static int CompareFullNames(Type a, Type b)
+    {
+        return string.CompareOrdinal(a.FullName, b.FullName);
     }
 }

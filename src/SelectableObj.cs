@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -11,23 +9,16 @@ public class SelectableObj
     public Vector3 position;
 
     /// <summary>
-    /// The object nearest to the main player within dist that is not the current target and not
-    /// yet taken; null when there is none.
+    /// True when obj is not the current target and is no farther from the main player than
+    /// nearestDis, which then becomes its distance. Selecting the nearest object that is not yet
+    /// taken starts with nearestDis = the selection distance and keeps the last object it is true for.
     /// </summary>
-    public static T FindNearest<T>(List<T> list, float dist, uint curID, Predicate<T> taken) where T : SelectableObj
+    public static bool IsNearer(SelectableObj obj, uint curID, ref float nearestDis)
     {
-        Vector3 from = PlayerManager.Instance.MainPlayer.position;
-        T nearest = null;
-        float nearestDis = dist;
-        for (int i = 0; i < list.Count; i++)
-        {
-            float dis = Vector3.Distance(from, list[i].position);
-            if (list[i].ID != curID && dis <= nearestDis && !taken(list[i]))
-            {
-                nearest = list[i];
-                nearestDis = dis;
-            }
-        }
-        return nearest;
+        float dis = Vector3.Distance(PlayerManager.Instance.MainPlayer.position, obj.position);
+        if (obj.ID == curID || dis > nearestDis)
+            return false;
+        nearestDis = dis;
+        return true;
     }
 }

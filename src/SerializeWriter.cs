@@ -1,5 +1,4 @@
 using System;
-using System.Buffers.Binary;
 using System.IO;
 
 /// <summary>
@@ -11,7 +10,6 @@ public class SerializeWriter
 {
     private readonly Stream stream;
     private readonly long start;
-    private readonly byte[] scratch = new byte[8];
 
     /// <summary>
     /// Writes at the stream's current position; bytes and Clear cover what is written from there.
@@ -71,48 +69,42 @@ public class SerializeWriter
 
     public void Write(short value)
     {
-        BinaryPrimitives.WriteInt16LittleEndian(scratch, value);
-        stream.Write(scratch, 0, 2);
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(ushort value)
     {
-        BinaryPrimitives.WriteUInt16LittleEndian(scratch, value);
-        stream.Write(scratch, 0, 2);
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(int value)
     {
-        BinaryPrimitives.WriteInt32LittleEndian(scratch, value);
-        stream.Write(scratch, 0, 4);
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(uint value)
     {
-        BinaryPrimitives.WriteUInt32LittleEndian(scratch, value);
-        stream.Write(scratch, 0, 4);
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(long value)
     {
-        BinaryPrimitives.WriteInt64LittleEndian(scratch, value);
-        stream.Write(scratch, 0, 8);
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(ulong value)
     {
-        BinaryPrimitives.WriteUInt64LittleEndian(scratch, value);
-        stream.Write(scratch, 0, 8);
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(float value)
     {
-        Write(BitConverter.SingleToInt32Bits(value));
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     public void Write(double value)
     {
-        Write(BitConverter.DoubleToInt64Bits(value));
+        WriteLittleEndian(BitConverter.GetBytes(value));
     }
 
     /// <summary>
@@ -246,6 +238,13 @@ public class SerializeWriter
         }
         for (int i = 0; i < count; i++)
             WriteValue(elementType, i < have ? array.GetValue(i) : null, 0);
+    }
+
+    private void WriteLittleEndian(byte[] bytes)
+    {
+        if (!BitConverter.IsLittleEndian)
+            Array.Reverse(bytes);
+        stream.Write(bytes, 0, bytes.Length);
     }
 
     private void WriteZeros(int count)

@@ -28,11 +28,6 @@ public class GameServer
         get { lock (received) return new List<byte[]>(received); }
     }
 
-    public int ClientCount
-    {
-        get { lock (clients) return clients.Count; }
-    }
-
     public void Start()
     {
         listener.Start();

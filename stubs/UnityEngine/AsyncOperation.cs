@@ -16,12 +16,9 @@ namespace UnityEngine
 
         public bool isDone { get; private set; }
 
-        public float progress { get; private set; }
-
         internal void Complete()
         {
             isDone = true;
-            progress = 1f;
         }
     }
 }

@@ -38,11 +38,6 @@ namespace UnityEngine
             get { return new Color(0.5f, 0.5f, 0.5f, 1f); }
         }
 
-        public static Color black
-        {
-            get { return new Color(0f, 0f, 0f, 1f); }
-        }
-
         // == is approximate (squared difference below 1e-10), Equals is exact.
         public static bool operator ==(Color x, Color y)
         {

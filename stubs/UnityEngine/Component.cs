@@ -29,16 +29,6 @@ namespace UnityEngine
             return gameObjectRef != null ? gameObjectRef.GetComponent(t) : null;
         }
 
-        public string tag
-        {
-            get { return gameObjectRef != null ? gameObjectRef.tag : null; }
-            set
-            {
-                if (gameObjectRef != null)
-                    gameObjectRef.tag = value;
-            }
-        }
-
         internal override string GetNameCore()
         {
             return gameObjectRef != null ? gameObjectRef.name : base.GetNameCore();

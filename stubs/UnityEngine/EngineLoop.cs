@@ -92,23 +92,6 @@ namespace UnityEngine
             return condition();
         }
 
-        /// <summary>Destroys every scene object and forgets all engine state, for a clean start.</summary>
-        public static void Reset()
-        {
-            foreach (GameObject root in Scene.roots.ToArray())
-                Object.Destroy(root);
-            Scene.roots.Clear();
-
-            foreach (Coroutine coroutine in coroutines)
-                coroutine.done = true;
-            coroutines.Clear();
-            pendingLoads.Clear();
-            Resources.ClearCache();
-            Time.Reset();
-            Application.loadedLevelName = "";
-            errors.Clear();
-        }
-
         // ---- internals ----
 
         internal static void Report(Exception e)

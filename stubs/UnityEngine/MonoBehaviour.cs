@@ -21,10 +21,5 @@ namespace UnityEngine
             coroutine.Advance();
             return coroutine;
         }
-
-        public void StopAllCoroutines()
-        {
-            EngineLoop.StopCoroutinesOf(this);
-        }
     }
 }

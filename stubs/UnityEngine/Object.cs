@@ -52,11 +52,6 @@ namespace UnityEngine
             return (Object)original.MemberwiseClone();
         }
 
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            return (T)Instantiate((Object)original);
-        }
-
         public static void Destroy(Object obj)
         {
             if (obj == null || obj.destroyed)

@@ -8,18 +8,5 @@ namespace UnityEngine
         public float y;
         public float z;
         public float w;
-
-        public static Quaternion identity
-        {
-            get
-            {
-                Quaternion q;
-                q.x = 0f;
-                q.y = 0f;
-                q.z = 0f;
-                q.w = 1f;
-                return q;
-            }
-        }
     }
 }

@@ -63,11 +63,6 @@ namespace UnityEngine
 
         // ---- internals ----
 
-        internal static void ClearCache()
-        {
-            prefabs.Clear();
-        }
-
         private static Object Load(string path, Type type)
         {
             if (path == null)

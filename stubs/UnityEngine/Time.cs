@@ -15,22 +15,11 @@ namespace UnityEngine
             get { return Step; }
         }
 
-        public static float fixedDeltaTime
-        {
-            get { return Step; }
-        }
-
         // One frame later; time is computed from the frame count so it does not drift.
         internal static void Advance()
         {
             frameCount += 1;
             time = (float)(frameCount * (double)Step);
-        }
-
-        internal static void Reset()
-        {
-            frameCount = 0;
-            time = 0f;
         }
     }
 }

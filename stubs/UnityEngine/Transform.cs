@@ -1,12 +1,11 @@
 // Stand-in for Unity's Transform, written as plain .NET code so the game's scripts run without Unity.
 // This is not the real engine: it keeps the hierarchy and local position/scale only.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal Transform _parent;
         internal readonly List<Transform> children = new List<Transform>();
@@ -57,11 +56,6 @@ namespace UnityEngine
             get { return children.Count; }
         }
 
-        public Transform GetChild(int i)
-        {
-            return children[i];
-        }
-
         public Transform Find(string path)
         {
             if (path == null)
@@ -100,12 +94,6 @@ namespace UnityEngine
         {
             get { return _localScale; }
             set { _localScale = value; }
-        }
-
-        // Enumerates a snapshot of the direct children, so children may be destroyed while enumerating.
-        public IEnumerator GetEnumerator()
-        {
-            return children.ToArray().GetEnumerator();
         }
 
         // Used while building prefabs and clones: attach without scene bookkeeping or Awake.

@@ -2,7 +2,6 @@
 // This is not the real engine.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 
 namespace UnityEngine
@@ -10,7 +9,6 @@ namespace UnityEngine
     internal static class TypeFinder
     {
         private static readonly Dictionary<string, Type> cache = new Dictionary<string, Type>();
-        private static bool baseDirectoryLoaded;
 
         // A non-abstract Component type whose Name or FullName is the given name, or null.
         internal static Type FindComponentType(string name)
@@ -21,8 +19,6 @@ namespace UnityEngine
                 if (cache.TryGetValue(name, out found))
                     return found;
                 found = Search(name);
-                if (found == null && LoadBaseDirectoryAssemblies())
-                    found = Search(name);
                 if (found != null)
                     cache[name] = found;
                 return found;
@@ -53,37 +49,6 @@ namespace UnityEngine
                 }
             }
             return null;
-        }
-
-        // The type may live in an assembly of the application that nothing has touched yet:
-        // load the managed assemblies beside the application once, then search again.
-        private static bool LoadBaseDirectoryAssemblies()
-        {
-            if (baseDirectoryLoaded)
-                return false;
-            baseDirectoryLoaded = true;
-
-            HashSet<string> loaded = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-                loaded.Add(assembly.GetName().Name);
-
-            bool any = false;
-            foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
-            {
-                try
-                {
-                    AssemblyName assemblyName = AssemblyName.GetAssemblyName(file);
-                    if (loaded.Contains(assemblyName.Name))
-                        continue;
-                    Assembly.Load(assemblyName);
-                    any = true;
-                }
-                catch (Exception)
-                {
-                    // not a managed assembly, or not loadable: skip it
-                }
-            }
-            return any;
         }
     }
 }

@@ -88,10 +88,10 @@ namespace Client.Tests
             Assert.Equal(Text("ab", 32), shortName.Skip(3).ToArray());
 
             MSGC2S_GOODSFREECOMPOSE compose = new MSGC2S_GOODSFREECOMPOSE { goodsid = new uint[] { 1, 2, 3, 4, 5, 6, 7 } };
-            Assert.Equal(new uint[] { 1, 2, 3, 4, 5 }, Packet.Read<MSGC2S_GOODSFREECOMPOSE>(Packet.Encode(compose)).goodsid);
+            Assert.Equal(new uint[] { 1, 2, 3, 4, 5 }, ((MSGC2S_GOODSFREECOMPOSE)Packet.Read(typeof(MSGC2S_GOODSFREECOMPOSE), Packet.Encode(compose))).goodsid);
             compose.goodsid = new uint[] { 8 };
             Assert.Equal(3 + 8 + 5 * 4, Packet.Encode(compose).Length);
-            Assert.Equal(new uint[] { 8, 0, 0, 0, 0 }, Packet.Read<MSGC2S_GOODSFREECOMPOSE>(Packet.Encode(compose)).goodsid);
+            Assert.Equal(new uint[] { 8, 0, 0, 0, 0 }, ((MSGC2S_GOODSFREECOMPOSE)Packet.Read(typeof(MSGC2S_GOODSFREECOMPOSE), Packet.Encode(compose))).goodsid);
         }
 
         [Fact]
@@ -108,7 +108,7 @@ namespace Client.Tests
             RechargeRewaderInfo info = new RechargeRewaderInfo { nRecharge = 6, nRecCount = 1, nLimitCount = 2, goods = new[] { new RewardGoodsInfo { nGoodsIndex = 7, nGoodsNum = 8 } } };
             byte[] bytes = Packet.Encode(info);
             Assert.Equal(12 + 6 * 8, bytes.Length);
-            RechargeRewaderInfo back = Packet.Read<RechargeRewaderInfo>(bytes);
+            RechargeRewaderInfo back = (RechargeRewaderInfo)Packet.Read(typeof(RechargeRewaderInfo), bytes);
             Assert.Equal(6u, back.nRecharge);
             Assert.Equal(6, back.goods.Length);
             Assert.Equal(7, back.goods[0].nGoodsIndex);
@@ -124,9 +124,17 @@ namespace Client.Tests
         [Fact]
         public void MemberOutTimeIsSecondsSinceOffline()
         {
+            long serverTime = Global.ServerTime;
             Global.ServerTime = 1_000_000_000;
-            Assert.Equal(600u, new TradeMemberInfo { offlinetime = 999_400 }.OutTime);
-            Assert.Equal(0u, new TradeMemberInfo { offlinetime = 0 }.OutTime);
+            try
+            {
+                Assert.Equal(600u, new TradeMemberInfo { offlinetime = 999_400 }.OutTime);
+                Assert.Equal(0u, new TradeMemberInfo { offlinetime = 0 }.OutTime);
+            }
+            finally
+            {
+                Global.ServerTime = serverTime;
+            }
         }
     }
 }

@@ -1,20 +1,13 @@
 // Stand-in for NGUI's TweenPosition, written as plain .NET code so the game's scripts run without Unity and NGUI.
-// This is not the real NGUI: it only advances tweenFactor from 0 to 1 and then disables itself;
+// This is not the real NGUI: it only advances its factor from 0 to 1 and then disables itself;
 // it does not move the transform.
 using UnityEngine;
 
 public class TweenPosition : MonoBehaviour
 {
-    public Vector3 from;
-    public Vector3 to;
     public float duration = 1f;
 
     private float mFactor;
-
-    public float tweenFactor
-    {
-        get { return mFactor; }
-    }
 
     public void ResetToBeginning()
     {
