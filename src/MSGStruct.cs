@@ -1011,10 +1011,10 @@ public class MSGC2S_RANKUPNEWPET : MSGC2S_NEWPET
 public class MSGC2S_QUALITYUPNEWPET : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
-    uint nPetID; //品级升级
+    public uint nPetID; //品级升级
 
     [MemberAttribute(1)]
-    uint nConsumePetID;
+    public uint nConsumePetID;
     public MSGC2S_QUALITYUPNEWPET() : base(12)
     { nPetID = 0U; nConsumePetID = 0U; }
 };

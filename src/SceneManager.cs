@@ -288,7 +288,7 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
 
         CurMapRotationY = GetMapRotationY();
         CurMapInfo = GetCurMapInfo();
-        if(CurMapInfo.SoundID != 0)
+        if(CurMapInfo != null && CurMapInfo.SoundID != 0)
         {
             UnitySingleton<SoundManager>.Instance.musicName = UnitySingleton<DataManager>.Instance.GetSoundNameByID(CurMapInfo.SoundID);
             UnitySingleton<SoundManager>.Instance.PlaySound(CurMapInfo.SoundID, true);
@@ -326,8 +326,11 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
 
         MyScriptController.SetRegionChange();
 
-        ObjectManager.Instance.nAreaWidth = CurMapInfo.Rlist.regioninfo.AreaWidth;
-        ObjectManager.Instance.nAreaHigth = CurMapInfo.Rlist.regioninfo.AreaHigth;
+        if (CurMapInfo != null)
+        {
+            ObjectManager.Instance.nAreaWidth = CurMapInfo.Rlist.regioninfo.AreaWidth;
+            ObjectManager.Instance.nAreaHigth = CurMapInfo.Rlist.regioninfo.AreaHigth;
+        }
 
         // Sent only after the camera, player, UI and area sizes for the new region are applied.
         UnitySingleton<NetManager>.Instance.SendMsg<MSGC2S_LOADRESCOMPLETE>();
@@ -342,13 +345,17 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
     /// </summary>
     private static void OnEnterSpeicalServerType()
     {
-        PlayerManager.Instance.MainPlayer.MoveUpEnd();
+        if (PlayerManager.Instance.MainPlayer != null)
+            PlayerManager.Instance.MainPlayer.MoveUpEnd();
 
         if (CurServerSceneType == ServerSceneType.REGIONAI_TYPE_NEWARENA)
         {
-            PlayerManager.Instance.MainPlayer.SetBanMove();
-            PlayerManager.Instance.MainPlayer.SetBanSkill();
-            PlayerManager.Instance.MainPlayer.PlayerMoveUp(90.4f, 96.4f, 2.2f, 1);
+            if (PlayerManager.Instance.MainPlayer != null)
+            {
+                PlayerManager.Instance.MainPlayer.SetBanMove();
+                PlayerManager.Instance.MainPlayer.SetBanSkill();
+                PlayerManager.Instance.MainPlayer.PlayerMoveUp(90.4f, 96.4f, 2.2f, 1);
+            }
 
             UIManager.Instance.Open(UI_ID_NAME.UIArena_Top);
         }
@@ -672,8 +679,11 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
             {
                 UIManager.Instance.CloseUIByID(UI_ID_NAME.UIArena_Top);
                 UIManager.Instance.Open(UI_ID_NAME.UIArena);
-                PlayerManager.Instance.MainPlayer.SetMove();
-                PlayerManager.Instance.MainPlayer.SetSkill();
+                if (PlayerManager.Instance.MainPlayer != null)
+                {
+                    PlayerManager.Instance.MainPlayer.SetMove();
+                    PlayerManager.Instance.MainPlayer.SetSkill();
+                }
             }
             //离开诸侯戏
             if (pre == ServerSceneType.REGIONAI_TYPE_PVP)
@@ -722,8 +732,11 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
                         UIManager.Instance.Open(UI_ID_NAME.UIDianJinShou);
                     }
                 }
-                PlayerManager.Instance.MainPlayer.IsFindWay = false;
-                PlayerManager.Instance.MainPlayer.tragetquest.Clear();
+                if (PlayerManager.Instance.MainPlayer != null)
+                {
+                    PlayerManager.Instance.MainPlayer.IsFindWay = false;
+                    PlayerManager.Instance.MainPlayer.tragetquest.Clear();
+                }
             }
             //离开交易战场景
             else if (pre == ServerSceneType.ROOM_USAGE_TRADEWAR)

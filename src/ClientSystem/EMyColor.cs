@@ -25,6 +25,6 @@ namespace ClientSystem
         _FF0000 = 6,
         _E5CC80 = 7,
         _FFFF00 = 8,
-        _767676 = 8,
+        _767676 = 9,
     }
 }

@@ -86,6 +86,7 @@ namespace Client.Tests
             Assert.Equal("[96FF00]x[-]", data.GetXiLianPro(2, "x"));
             Assert.Equal("[FF9600]x[-]", data.GetXiLianPro(5, "x"));
             Assert.Equal("x", data.GetXiLianPro(9, "x"));
+            Assert.Equal("767676", MyColor.GetColor(ClientSystem.EMyColor._767676));
             Assert.Equal("Attack +5", data.GetAddtionProString(1, 5));
             Assert.Equal("Attack +1.5", data.GetAddtionProString(1, 1.5f));
             Assert.Equal("Attack", data.GetAddtionProName(1));

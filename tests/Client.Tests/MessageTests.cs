@@ -103,6 +103,14 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void PetQualityUpCarriesThePetIDsItIsGiven()
+        {
+            MSGC2S_QUALITYUPNEWPET msg = new MSGC2S_QUALITYUPNEWPET { nPetID = 7, nConsumePetID = 8 };
+            byte[] expected = Bytes(w => { w.Write(new byte[] { 21, CMD.MSG_C2LOGIC_NEWPET, 12 }); w.Write(7u); w.Write(8u); });
+            Assert.Equal(expected, Packet.Encode(msg));
+        }
+
+        [Fact]
         public void NestedStructsRecurse()
         {
             RechargeRewaderInfo info = new RechargeRewaderInfo { nRecharge = 6, nRecCount = 1, nLimitCount = 2, goods = new[] { new RewardGoodsInfo { nGoodsIndex = 7, nGoodsNum = 8 } } };

@@ -99,6 +99,39 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void AMapMissingFromTheMapTableStillCompletesTheRegion()
+        {
+            TestClient.GoLogin();
+            int before = TestClient.Server.Received.Count;
+            TestClient.EnterMap(999, 1, 0);
+            Assert.Equal(999u, SceneManager.CurMapID);
+            Assert.Null(SceneManager.CurMapInfo);
+            Assert.True(TestClient.Has(TestClient.FramesAfter(before), 21, 1, CMD.MSG_C2LOGIC_LOADRESOURCECOMPLETE));
+        }
+
+        [Fact]
+        public void SceneStepsRunBeforeTheMainPlayerExists()
+        {
+            TestClient.GoLogin();
+            Player main = PlayerManager.Instance.MainPlayer;
+            PlayerManager.Instance.MainPlayer = null;
+            try
+            {
+                TestClient.EnterMap(1, 102);
+                Assert.True(UIManager.Instance.HasThisUI(UI_ID_NAME.UIArena_Top));
+                TestClient.EnterMap(1, 0);
+                Assert.True(UIManager.Instance.HasThisUI(UI_ID_NAME.UIArena));
+                TestClient.EnterMap(2, 101);
+                TestClient.EnterMap(1, 0);
+                Assert.True(UIManager.Instance.HasThisUI(UI_ID_NAME.UIRoom));
+            }
+            finally
+            {
+                PlayerManager.Instance.MainPlayer = main;
+            }
+        }
+
+        [Fact]
         public void LeavingANormalCopyReopensItsRoom()
         {
             TestClient.GoLogin();

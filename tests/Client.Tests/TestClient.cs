@@ -54,14 +54,23 @@ namespace Client.Tests
         /// </summary>
         public static void EnterMap(int mapID, uint usage)
         {
+            EnterMap(mapID, mapID, usage);
+        }
+
+        /// <summary>
+        /// The same, with a resource id (the map's scene) apart from the map id.
+        /// </summary>
+        public static void EnterMap(int mapID, int resID, uint usage)
+        {
             Boot();
             MSGS2C_RGNENTER msg = new MSGS2C_RGNENTER();
-            msg.nMapID = msg.nMapResID = mapID;
+            msg.nMapID = mapID;
+            msg.nMapResID = resID;
             msg.usage = usage;
             msg.nRegionID = mapID * 10;
             msg.switchid = 2;
             Server.Send(Packet.Encode(msg));
-            string scene = UnitySingleton<DataManager>.Instance.GetMapNameByID(mapID);
+            string scene = UnitySingleton<DataManager>.Instance.GetMapNameByID(resID);
             Assert.True(Wait(() => Application.loadedLevelName == "loading"));
             Assert.True(Wait(() => Application.loadedLevelName == scene && SceneManager.CurClientSceneType == ClientSceneType.SCENE_MAP));
             EngineLoop.Run(2);
