@@ -13,7 +13,7 @@ public partial class MSGC2S_MACHININGGOODS : MSGC2S_MACHINING
 	/// <summary>
 	/// Passes subtype 2 to MSGC2S_MACHINING.
 	/// </summary>
-	public MSGC2S_MACHININGGOODS() : base(2)
+	public MSGC2S_MACHININGGOODS() : base(CMD.MSG_C2LOGIC_MACHINING_GOODS)
 	{
 		opttype = 0;
 		goodid = 0;
@@ -29,7 +29,7 @@ public partial class MSGC2S_ROOMSTATIS : MSGC2LOGIC
 	/// Each group class fixes its category in the base call and takes the subtype as msgtype. Here
 	/// the category is 41, and the subclasses below use subtype 1 for select and 2 for query.
 	/// </summary>
-	public MSGC2S_ROOMSTATIS(byte type) : base(41)
+	public MSGC2S_ROOMSTATIS(byte type) : base(CMD.MSG_C2LOGIC_ROOMSTATIS)
 	{
 		msgtype = type;
 	}
@@ -42,14 +42,14 @@ public partial class MSGC2S_ROOMSTATISSELECT : MSGC2S_ROOMSTATIS
 	/// </summary>
 	[MemberAttribute(0)]
 	public int nPos;
-	public MSGC2S_ROOMSTATISSELECT() : base(1)
+	public MSGC2S_ROOMSTATISSELECT() : base(CMD.MSG_C2LOGIC_ROOMSTATIS_SELECT)
 	{
 		nPos = 0;
 	}
 }
 public partial class MSGC2S_ROOMSTATISQUERY : MSGC2S_ROOMSTATIS
 {
-	public MSGC2S_ROOMSTATISQUERY() : base(2)
+	public MSGC2S_ROOMSTATISQUERY() : base(CMD.MSG_C2LOGIC_ROOMSTATIS_QUERY)
 	{
 	}
 }
@@ -85,7 +85,7 @@ public partial class MSGC2S_NEWCHAT : MSGC2S_BASEMSG
 	/// Category 84 is passed to MSGC2S_BASEMSG. The chat content travels in data, which SetData
 	/// fills.
 	/// </summary>
-	public MSGC2S_NEWCHAT() : base(84)
+	public MSGC2S_NEWCHAT() : base(CMD.MSG_C2LOGIC_NEWCHAT_TALK)
 	{
 		nType = 0;
 		nSenderType = 0;
@@ -142,7 +142,7 @@ public partial class MSGC2S_RECAST : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_RECAST(byte type) : base(61)
+	public MSGC2S_RECAST(byte type) : base(CMD.MSG_C2LOGIC_RECAST)
 	{
 		msgtype = type;
 	}
@@ -160,7 +160,7 @@ public partial class MSGC2S_QUESTRECASTINFO : MSGC2S_RECAST
 {
 	[MemberAttribute(0)]
 	public uint goodid;
-	public MSGC2S_QUESTRECASTINFO() : base(1)
+	public MSGC2S_QUESTRECASTINFO() : base(CMD.MSG_C2LOGIC_RECAST_QUESTINFO)
 	{
 		goodid = 0;
 	}
@@ -171,7 +171,7 @@ public partial class MSGC2S_RECASTGOODS : MSGC2S_RECAST
 	public uint goodid;
 	[MemberAttribute(1)]
 	public byte type;
-	public MSGC2S_RECASTGOODS() : base(2)
+	public MSGC2S_RECASTGOODS() : base(CMD.MSG_C2LOGIC_RECAST_GOODS)
 	{
 		goodid = 0;
 		type = 0;
@@ -187,7 +187,7 @@ public partial class MSGC2S_RECASTUPGRADESTARGOODS : MSGC2S_RECAST
 	/// Subtype 4 is declared before subtype 3, which is MSGC2S_RECASTGOODSSURE. The value passed
 	/// decides the request, not the order in the file.
 	/// </summary>
-	public MSGC2S_RECASTUPGRADESTARGOODS() : base(4)
+	public MSGC2S_RECASTUPGRADESTARGOODS() : base(CMD.MSG_C2LOGIC_RECAST_UPGRADE_STAR_GOODS)
 	{
 		goodid = 0;
 		slevel = 0;
@@ -200,7 +200,7 @@ public partial class MSGC2S_RECASTGOODSSURE : MSGC2S_RECAST
 	/// <summary>
 	/// type is not assigned here and keeps its default of 0.
 	/// </summary>
-	public MSGC2S_RECASTGOODSSURE() : base(3)
+	public MSGC2S_RECASTGOODSSURE() : base(CMD.MSG_C2LOGIC_RECAST_GOODS_SURE)
 	{
 	}
 }
@@ -209,7 +209,7 @@ public partial class MSGC2S_DRAGON : MSGC2LOGIC
 	[MemberAttribute(0)]
 	public byte msgtype;
 	public MSGC2S_DRAGON() : this(0){}
-    public MSGC2S_DRAGON(byte type) : base(62)
+    public MSGC2S_DRAGON(byte type) : base(CMD.MSG_C2LOGIC_DRAGON)
     {
         msgtype = type;
     }
@@ -218,14 +218,14 @@ public partial class MSGC2S_DRAGON_UPGRADE : MSGC2S_DRAGON
 {
 	[MemberAttribute(0)]
 	public int nDragonID;
-	public MSGC2S_DRAGON_UPGRADE() : base(1)
+	public MSGC2S_DRAGON_UPGRADE() : base(CMD.MSG_C2LOGIC_DRAGON_UPGRADE)
 	{
 		nDragonID = 0;
 	}
 }
 public partial class MSGC2S_DRAGON_UPGRADE_FIN_NOW : MSGC2S_DRAGON
 {
-	public MSGC2S_DRAGON_UPGRADE_FIN_NOW() : base(2)
+	public MSGC2S_DRAGON_UPGRADE_FIN_NOW() : base(CMD.MSG_C2LOGIC_DRAGON_UPGRADE_FIN_NOW)
 	{
 	}
 }
@@ -233,7 +233,7 @@ public partial class MSGC2S_MAILRECORD : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte MAIL_Param;
-	public MSGC2S_MAILRECORD(byte type) : base(6)
+	public MSGC2S_MAILRECORD(byte type) : base(CMD.MSG_C2LOGIC_MAILRECORD)
 	{
 		MAIL_Param = type;
 	}
@@ -247,7 +247,7 @@ public partial class MSGC2S_MAILRECORD_REQUEST : MSGC2S_MAILRECORD
 {
 	[MemberAttribute(0)]
 	public uint mailid;
-	public MSGC2S_MAILRECORD_REQUEST() : base(1)
+	public MSGC2S_MAILRECORD_REQUEST() : base(CMD.MSG_C2LOGIC_MAILRECORD_REQUEST)
 	{
 		mailid = 0;
 	}
@@ -258,7 +258,7 @@ public partial class MSGC2S_MAILRECORD_DELQUEST : MSGC2S_MAILRECORD
 	public uint delType;
 	[MemberAttribute(1)]
 	public uint mailid;
-	public MSGC2S_MAILRECORD_DELQUEST() : base(2)
+	public MSGC2S_MAILRECORD_DELQUEST() : base(CMD.MSG_C2LOGIC_MAILRECORD_DELQUEST)
 	{
 		delType = 0;
 		mailid = 0;
@@ -268,7 +268,7 @@ public partial class MSGC2S_MAILRECORD_GETITEM : MSGC2S_MAILRECORD
 {
 	[MemberAttribute(0)]
 	public uint mailid;
-	public MSGC2S_MAILRECORD_GETITEM() : base(3)
+	public MSGC2S_MAILRECORD_GETITEM() : base(CMD.MSG_C2LOGIC_MAILRECORD_GETITEM)
 	{
 		mailid = 0;
 	}
@@ -286,14 +286,14 @@ public partial class MSGC2S_MALL : MSGC2LOGIC
     /// Mall category 97. The parameterless form gives subtype 0, which neither open (1) nor buy (2)
     /// uses.
     /// </summary>
-    public MSGC2S_MALL(byte type) : base(97)
+    public MSGC2S_MALL(byte type) : base(CMD.MSG_C2LOGIC_MALL)
     {
         msgtype = type;
     }
 }
 public partial class MSGC2S_MALL_OPEN : MSGC2S_MALL
 {
-	public MSGC2S_MALL_OPEN() : base(1)
+	public MSGC2S_MALL_OPEN() : base(CMD.MSG_C2LOGIC_MALL_OPEN)
 	{
 	}
 }
@@ -309,7 +309,7 @@ public partial class MSGC2S_MALL_BUY : MSGC2S_MALL
 	public int dwCheckCode;
 	[MemberAttribute(4)]
 	public int nCount;
-	public MSGC2S_MALL_BUY() : base(2)
+	public MSGC2S_MALL_BUY() : base(CMD.MSG_C2LOGIC_MALL_BUY)
 	{
 		nSrc = 0;
 		nMallType = 0;
@@ -320,7 +320,7 @@ public partial class MSGC2S_MALL_BUY : MSGC2S_MALL
 }
 public partial class MSGC2S_BUFFSHOW : MSGC2LOGIC
 {
-	public MSGC2S_BUFFSHOW() : base(88)
+	public MSGC2S_BUFFSHOW() : base(CMD.MSG_C2LOGIC_BUFFSHOW)
 	{
 	}
 }
@@ -328,7 +328,7 @@ public partial class MSGC2S_TARGET_INFO : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_TARGET_INFO(byte type) : base(64)
+	public MSGC2S_TARGET_INFO(byte type) : base(CMD.MSG_C2LOGIC_TARGET_INFO)
 	{
 		msgtype = type;
 	}
@@ -342,14 +342,14 @@ public partial class MSGC2S_PLAYER_INFO : MSGC2S_TARGET_INFO
 {
 	[MemberAttribute(0)]
 	public int playerid;
-	public MSGC2S_PLAYER_INFO() : base(1)
+	public MSGC2S_PLAYER_INFO() : base(CMD.MSG_C2LOGIC_PLAYER_INFO)
 	{
 		playerid = 0;
 	}
 }
 public partial class MSGC2S_GETFIGHTPOWER : MSGC2S_TARGET_INFO
 {
-	public MSGC2S_GETFIGHTPOWER() : base(2)
+	public MSGC2S_GETFIGHTPOWER() : base(CMD.MSG_C2LOGIC_GETFIGHTPOWER)
 	{
 	}
 }
@@ -357,50 +357,50 @@ public partial class MSGC2S_EXPRESS : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_EXPRESS(byte type) : base(65)
+	public MSGC2S_EXPRESS(byte type) : base(CMD.MSG_C2LOGIC_EXPRESS)
 	{
 		msgtype = type;
 	}
 }
 public partial class MSGC2S_EXPRESS_GET_LIST : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_GET_LIST() : base(1)
+	public MSGC2S_EXPRESS_GET_LIST() : base(CMD.MSG_C2LOGIC_EXPRESS_GET_LIST)
 	{
 	}
 }
 public partial class MSGC2S_EXPRESS_GET_SELF_INFO : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_GET_SELF_INFO() : base(2)
+	public MSGC2S_EXPRESS_GET_SELF_INFO() : base(CMD.MSG_C2LOGIC_EXPRESS_GET_SELF_INFO)
 	{
 	}
 }
 public partial class MSGC2S_BUY_EXPRESS_COUNT : MSGC2S_EXPRESS
 {
-	public MSGC2S_BUY_EXPRESS_COUNT() : base(3)
+	public MSGC2S_BUY_EXPRESS_COUNT() : base(CMD.MSG_C2LOGIC_BUY_EXPRESS_COUNT)
 	{
 	}
 }
 public partial class MSGC2S_EXPRESS_PRAY : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_PRAY() : base(4)
+	public MSGC2S_EXPRESS_PRAY() : base(CMD.MSG_C2LOGIC_EXPRESS_PRAY)
 	{
 	}
 }
 public partial class MSGC2S_EXPRESS_REFRESH_ENVOY : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_REFRESH_ENVOY() : base(5)
+	public MSGC2S_EXPRESS_REFRESH_ENVOY() : base(CMD.MSG_C2LOGIC_EXPRESS_REFRESH_ENVOY)
 	{
 	}
 }
 public partial class MSGC2S_EXPRESS_CALL_ANGEL : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_CALL_ANGEL() : base(6)
+	public MSGC2S_EXPRESS_CALL_ANGEL() : base(CMD.MSG_C2LOGIC_EXPRESS_CALL_ANGEL)
 	{
 	}
 }
 public partial class MSGC2S_EXPRESS_START : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_START() : base(7)
+	public MSGC2S_EXPRESS_START() : base(CMD.MSG_C2LOGIC_EXPRESS_START)
 	{
 	}
 }
@@ -408,7 +408,7 @@ public partial class MSGC2S_EXPRESS_SPEEDUP : MSGC2S_EXPRESS
 {
 	[MemberAttribute(0)]
 	public uint type;
-	public MSGC2S_EXPRESS_SPEEDUP() : base(8)
+	public MSGC2S_EXPRESS_SPEEDUP() : base(CMD.MSG_C2LOGIC_EXPRESS_SPEEDUP)
 	{
 		type = 0;
 	}
@@ -417,20 +417,20 @@ public partial class MSGC2S_EXPRESS_ROBBERY : MSGC2S_EXPRESS
 {
 	[MemberAttribute(0)]
 	public uint nTargetPlayerID;
-	public MSGC2S_EXPRESS_ROBBERY() : base(9)
+	public MSGC2S_EXPRESS_ROBBERY() : base(CMD.MSG_C2LOGIC_EXPRESS_ROBBERY)
 	{
 		nTargetPlayerID = 0;
 	}
 }
 public partial class MSGC2S_EXPRESS_CLEAR_ROBBERY_CD : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_CLEAR_ROBBERY_CD() : base(10)
+	public MSGC2S_EXPRESS_CLEAR_ROBBERY_CD() : base(CMD.MSG_C2LOGIC_EXPRESS_CLEAR_ROBBERY_CD)
 	{
 	}
 }
 public partial class MSGC2S_EXPRESS_WAR_END : MSGC2S_EXPRESS
 {
-	public MSGC2S_EXPRESS_WAR_END() : base(11)
+	public MSGC2S_EXPRESS_WAR_END() : base(CMD.MSG_C2LOGIC_EXPRESS_WAR_END)
 	{
 	}
 }
@@ -438,7 +438,7 @@ public partial class MSGC2S_EXPRESS_GETPLAYERINFO : MSGC2S_EXPRESS
 {
 	[MemberAttribute(0)]
 	public uint nPlayerID;
-	public MSGC2S_EXPRESS_GETPLAYERINFO() : base(12)
+	public MSGC2S_EXPRESS_GETPLAYERINFO() : base(CMD.MSG_C2LOGIC_EXPRESS_GETPLAYERINFO)
 	{
 		nPlayerID = 0;
 	}
@@ -447,7 +447,7 @@ public partial class MSGC2S_TITLE : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_TITLE(byte type) : base(66)
+	public MSGC2S_TITLE(byte type) : base(CMD.MSG_C2LOGIC_TITLE)
 	{
 		msgtype = type;
 	}
@@ -459,13 +459,13 @@ public partial class MSGC2S_TITLE : MSGC2LOGIC
 }
 public partial class MSGC2S_UPGRADETITLE : MSGC2S_TITLE
 {
-	public MSGC2S_UPGRADETITLE() : base(1)
+	public MSGC2S_UPGRADETITLE() : base(CMD.MSG_C2LOGIC_TITLE_UPGRADE)
 	{
 	}
 }
 public partial class MSGC2S_REWARDTITLE : MSGC2S_TITLE
 {
-	public MSGC2S_REWARDTITLE() : base(2)
+	public MSGC2S_REWARDTITLE() : base(CMD.MSG_C2LOGIC_TITLE_REWARD)
 	{
 	}
 }
@@ -473,7 +473,7 @@ public partial class MSGC2S_USETITLE : MSGC2S_TITLE
 {
 	[MemberAttribute(0)]
 	public int titleid;
-	public MSGC2S_USETITLE() : base(3)
+	public MSGC2S_USETITLE() : base(CMD.MSG_C2LOGIC_TITLE_USE)
 	{
 		titleid = 0;
 	}
@@ -486,7 +486,7 @@ public partial class MSGC2S_TEAM : MSGC2LOGIC
 	/// The team category is 3. MSGC2S_KICKFROMTEAM also passes 3, but as its subtype, not as the
 	/// category.
 	/// </summary>
-	public MSGC2S_TEAM(byte type) : base(3)
+	public MSGC2S_TEAM(byte type) : base(CMD.MSG_C2LOGIC_TEAM)
 	{
 		byType = type;
 	}
@@ -495,14 +495,14 @@ public partial class MSGC2S_KICKFROMTEAM : MSGC2S_TEAM
 {
 	[MemberAttribute(0)]
 	public uint dwUserID;
-	public MSGC2S_KICKFROMTEAM() : base(3)
+	public MSGC2S_KICKFROMTEAM() : base(CMD.MSG_C2LOGIC_KICKFROMTEAM)
 	{
 		dwUserID = 0;
 	}
 }
 public partial class MSGC2S_LEAVETEAM : MSGC2S_TEAM
 {
-	public MSGC2S_LEAVETEAM() : base(4)
+	public MSGC2S_LEAVETEAM() : base(CMD.MSG_C2LOGIC_LEAVETEAM)
 	{
 	}
 }
@@ -510,7 +510,7 @@ public partial class MSGC2S_CHANGELEADER : MSGC2S_TEAM
 {
 	[MemberAttribute(0)]
 	public uint dwUserID;
-	public MSGC2S_CHANGELEADER() : base(6)
+	public MSGC2S_CHANGELEADER() : base(CMD.MSG_C2LOGIC_CHANGELEADER)
 	{
 	}
 }
@@ -518,7 +518,7 @@ public partial class MSGC2S_INVITE2TEAM : MSGC2S_TEAM
 {
 	[MemberAttribute(0,32)]
 	public string szName;
-	public MSGC2S_INVITE2TEAM() : base(7)
+	public MSGC2S_INVITE2TEAM() : base(CMD.MSG_C2LOGIC_INVITE2TEAM)
 	{
 	}
 }
@@ -529,7 +529,7 @@ public partial class MSGC2S_REQUESTJOINTEAM : MSGC2S_TEAM
     [MemberAttribute(1, 32)]
     public string szName;
     public MSGC2S_REQUESTJOINTEAM()
-        : base(8)
+        : base(CMD.MSG_C2LOGIC_REQUESTJOINTEAM)
     {
         dwBeReqUserID = 0;
 	}
@@ -541,7 +541,7 @@ public partial class MSGC2S_ANSWERINVITE2TEAM : MSGC2S_TEAM
 	[MemberAttribute(1)]
 	public uint dwReqUserID;
     public MSGC2S_ANSWERINVITE2TEAM()
-        : base(9)
+        : base(CMD.MSG_C2LOGIC_ANSWERINVITE2TEAM)
     {
     }
 }
@@ -552,7 +552,7 @@ public partial class MSGC2S_ANSWERREQUESTJOINTEAM : MSGC2S_TEAM
 	[MemberAttribute(1)]
 	public uint dwReqUserID;
     public MSGC2S_ANSWERREQUESTJOINTEAM()
-        : base(10)
+        : base(CMD.MSG_C2LOGIC_ANSWERREQUESTJOINTEAM)
     {
     }
 }
@@ -560,7 +560,7 @@ public partial class MSGC2S_TEAMRECOMMEND : MSGC2S_TEAM
 {
 	[MemberAttribute(0)]
 	public int nType;
-	public MSGC2S_TEAMRECOMMEND() : base(18)
+	public MSGC2S_TEAMRECOMMEND() : base(CMD.MSG_C2LOGIC_TEAMRECOMMEND)
 	{
 		nType = 0;
 	}
@@ -569,7 +569,7 @@ public partial class MSGC2S_DECOMPOSE : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_DECOMPOSE(byte type) : base(14)
+	public MSGC2S_DECOMPOSE(byte type) : base(CMD.MSG_C2LOGIC_DECOMPOSE)
 	{
 		msgtype = type;
 	}
@@ -589,7 +589,7 @@ public partial class MSGC2S_DECOMPOSE_OPT : MSGC2S_DECOMPOSE
 	public uint num;
 	[MemberAttribute(1)]
 	public uint[] data;
-	public MSGC2S_DECOMPOSE_OPT() : base(1)
+	public MSGC2S_DECOMPOSE_OPT() : base(CMD.MSG_C2LOGIC_DECOMPOSE_OPT)
 	{
 		num = 0;
 	}
@@ -598,7 +598,7 @@ public partial class MSGC2S_INLAY : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_INLAY(byte type) : base(15)
+	public MSGC2S_INLAY(byte type) : base(CMD.MSG_C2LOGIC_INLAY)
 	{
 		msgtype = type;
 	}
@@ -614,7 +614,7 @@ public partial class MSGC2S_PUNCHHOLE : MSGC2S_INLAY
 	public uint nEquipID;
 	[MemberAttribute(1)]
 	public uint nUseGem;
-	public MSGC2S_PUNCHHOLE() : base(1)
+	public MSGC2S_PUNCHHOLE() : base(CMD.MSG_C2LOGIC_DRILL_HOLE)
 	{
 		nEquipID = 0;
 		nUseGem = 0;
@@ -632,7 +632,7 @@ public partial class MSGC2S_INLAYSTONE : MSGC2S_INLAY
 	public uint nStoneID;
     [MemberAttribute(2)]
     public byte nHolePos;
-	public MSGC2S_INLAYSTONE() : base(2)
+	public MSGC2S_INLAYSTONE() : base(CMD.MSG_C2LOGIC_INLAY_STONE)
 	{
 		nEquipID = 0;
 		nHolePos = 0;
@@ -645,7 +645,7 @@ public partial class MSGC2S_EXTIRSTONE : MSGC2S_INLAY
 	public uint nEquipID;
     [MemberAttribute(1)]
     public byte nHolePos;
-	public MSGC2S_EXTIRSTONE() : base(3)
+	public MSGC2S_EXTIRSTONE() : base(CMD.MSG_C2LOGIC_EXTIR_STONE)
 	{
 		nEquipID = 0;
 		nHolePos = 0;
@@ -657,7 +657,7 @@ public partial class MSGC2S_UPGRADESTONE : MSGC2S_INLAY
 	public uint nEquipID;
 	[MemberAttribute(1)]
 	public byte nHolePos;
-	public MSGC2S_UPGRADESTONE() : base(4)
+	public MSGC2S_UPGRADESTONE() : base(CMD.MSG_C2LOGIC_UPGRADE_STONE)
 	{
 		nEquipID = 0;
 		nHolePos = 0;
@@ -679,7 +679,7 @@ public partial class MSGC2S_GOODSFREECOMPOSE : MSGC2S_BASEMSG
 	/// 61 is passed to MSGC2S_BASEMSG, a different base from MSGC2LOGIC. On MSGC2LOGIC, 61 is the
 	/// recast category.
 	/// </summary>
-	public MSGC2S_GOODSFREECOMPOSE() : base(61)
+	public MSGC2S_GOODSFREECOMPOSE() : base(CMD.MSG_C2LOGIC_GOODSFREECOMPOSE)
 	{
 		listid = 0;
 		targetnum = 0;
@@ -704,14 +704,14 @@ public partial class MSGC2S_REWARDQUEST : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_REWARDQUEST(byte type) : base(70)
+	public MSGC2S_REWARDQUEST(byte type) : base(CMD.MSG_C2LOGIC_REWARDQUEST)
 	{
 		msgtype = type;
 	}
 }
 public partial class MSGC2S_QUERYREWARDQUESTDETAIL : MSGC2S_REWARDQUEST
 {
-	public MSGC2S_QUERYREWARDQUESTDETAIL() : base(1)
+	public MSGC2S_QUERYREWARDQUESTDETAIL() : base(CMD.MSGC2LOGIC_QUERYREWARDQUESTDETAIL)
 	{
 	}
 }
@@ -719,20 +719,20 @@ public partial class MSGC2S_REFRESHSTARREWARDQUEST : MSGC2S_REWARDQUEST
 {
 	[MemberAttribute(0)]
 	public int nType;
-	public MSGC2S_REFRESHSTARREWARDQUEST() : base(2)
+	public MSGC2S_REFRESHSTARREWARDQUEST() : base(CMD.MSGC2LOGIC_REFRESHSTARREWARDQUEST)
 	{
 		nType = 0;
 	}
 }
 public partial class MSGC2S_QSHELLOUTREWARDQUEST : MSGC2S_REWARDQUEST
 {
-	public MSGC2S_QSHELLOUTREWARDQUEST() : base(3)
+	public MSGC2S_QSHELLOUTREWARDQUEST() : base(CMD.MSGC2LOGIC_QSHELLOUTREWARDQUEST)
 	{
 	}
 }
 public partial class MSGC2S_ACHIEVEREWARDQUEST : MSGC2S_REWARDQUEST
 {
-	public MSGC2S_ACHIEVEREWARDQUEST() : base(4)
+	public MSGC2S_ACHIEVEREWARDQUEST() : base(CMD.MSGC2LOGIC_ACHIEVEREWARDQUEST)
 	{
 	}
 }
@@ -744,7 +744,7 @@ public partial class MSGC2S_TRANSFORMSTONE : MSGC2S_INLAY
 	public uint nTargetBasePropIndex;
 	[MemberAttribute(2)]
 	public ushort nNum;
-	public MSGC2S_TRANSFORMSTONE() : base(6)
+	public MSGC2S_TRANSFORMSTONE() : base(CMD.MSG_C2LOGIC_TRANSFORM_STONE)
 	{
 		nSrcBasePropIndex = 0;
 		nTargetBasePropIndex = 0;
@@ -755,14 +755,14 @@ public partial class MSGC2S_SYSSETTING : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_SYSSETTING(byte type) : base(69)
+	public MSGC2S_SYSSETTING(byte type) : base(CMD.MSG_C2LOGIC_SYSSETTING)
 	{
 		msgtype = type;
 	}
 }
 public partial class MSGC2S_ESCAPESYSSETTING : MSGC2S_SYSSETTING
 {
-	public MSGC2S_ESCAPESYSSETTING() : base(1)
+	public MSGC2S_ESCAPESYSSETTING() : base(CMD.MSG_C2LOGIC_SYSSETTING_ESCAPE)
 	{
 	}
 }
@@ -770,7 +770,7 @@ public partial class MSGC2S_SITDOWN : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_SITDOWN(byte type) : base(72)
+	public MSGC2S_SITDOWN(byte type) : base(CMD.MSG_C2LOGIC_SITDOWN)
 	{
 		msgtype = type;
 	}
@@ -779,7 +779,7 @@ public partial class MSGC2S_SITDOWN_GET_REWARD : MSGC2S_SITDOWN
 {
 	[MemberAttribute(0)]
 	public byte nGetType;
-	public MSGC2S_SITDOWN_GET_REWARD() : base(1)
+	public MSGC2S_SITDOWN_GET_REWARD() : base(CMD.MSG_C2LOGIC_SITDOWN_GET_REWARD)
 	{
 		nGetType = 0;
 	}
@@ -793,38 +793,38 @@ public partial class MSGC2S_PUBLICWAR : MSGC2LOGIC
     {
 
     }
-    public MSGC2S_PUBLICWAR(byte type) : base(73)
+    public MSGC2S_PUBLICWAR(byte type) : base(CMD.MSG_C2LOGIC_PUBLICWAR)
     {
         msgtype = type;
     }
 }
 public partial class MSGC2S_PUBLICWAR_MATCH : MSGC2S_PUBLICWAR
 {
-	public MSGC2S_PUBLICWAR_MATCH() : base(1)
+	public MSGC2S_PUBLICWAR_MATCH() : base(CMD.MSG_C2LOGIC_PUBLICWAR_MATCH)
 	{
 	}
 }
 public partial class MSGC2S_PUBLICWAR_REMOVE : MSGC2S_PUBLICWAR
 {
-	public MSGC2S_PUBLICWAR_REMOVE() : base(2)
+	public MSGC2S_PUBLICWAR_REMOVE() : base(CMD.MSG_C2LOGIC_PUBLICWAR_REMOVE)
 	{
 	}
 }
 public partial class MSGC2S_PUBLICWAR_LEAVE : MSGC2S_PUBLICWAR
 {
-	public MSGC2S_PUBLICWAR_LEAVE() : base(3)
+	public MSGC2S_PUBLICWAR_LEAVE() : base(CMD.MSG_C2LOGIC_PUBLICWAR_LEAVE)
 	{
 	}
 }
 public partial class MSGC2S_PUBLICWAR_REWARD : MSGC2S_PUBLICWAR
 {
-	public MSGC2S_PUBLICWAR_REWARD() : base(4)
+	public MSGC2S_PUBLICWAR_REWARD() : base(CMD.MSG_C2LOGIC_PUBLICWAR_REWARD)
 	{
 	}
 }
 public partial class MSGC2S_PUBLICWAR_PREWEEKRANK : MSGC2S_PUBLICWAR
 {
-	public MSGC2S_PUBLICWAR_PREWEEKRANK() : base(5)
+	public MSGC2S_PUBLICWAR_PREWEEKRANK() : base(CMD.MSG_C2LOGIC_PUBLICWAR_PREWEEKRANK)
 	{
 	}
 }
@@ -833,7 +833,7 @@ public partial class MSGC2S_CAMPBATTLE : MSGC2LOGIC
 	[MemberAttribute(0)]
 	public byte msgtype;
     public MSGC2S_CAMPBATTLE(byte type)
-        : base(75)
+        : base(CMD.MSG_C2LOGIC_CAMPBATTLE)
     {
         msgtype = type;
     }
@@ -845,13 +845,13 @@ public partial class MSGC2S_CAMPBATTLE : MSGC2LOGIC
 }
 public partial class MSGC2S_QUERYCOUNTDOWNCAMPBATTLE : MSGC2S_CAMPBATTLE
 {
-	public MSGC2S_QUERYCOUNTDOWNCAMPBATTLE() : base(1)
+	public MSGC2S_QUERYCOUNTDOWNCAMPBATTLE() : base(CMD.MSG_C2LOGIC_QUERYCOUNTDOWNCAMPBATTLE)
 	{
 	}
 }
 public partial class MSGC2S_LEAVECAMPBATTLE : MSGC2S_CAMPBATTLE
 {
-	public MSGC2S_LEAVECAMPBATTLE() : base(2)
+	public MSGC2S_LEAVECAMPBATTLE() : base(CMD.MSG_C2LOGIC_LEAVECAMPBATTLE)
 	{
 	}
 }
@@ -860,7 +860,7 @@ public partial class MSGC2S_COPYROOM : MSGC2LOGIC
 	[MemberAttribute(0)]
 	public byte msgtype;
     public MSGC2S_COPYROOM(byte type)
-        : base(74)
+        : base(CMD.MSG_C2LOGIC_COPYROOM)
     {
         msgtype = type;
     }
@@ -874,20 +874,20 @@ public partial class MSGC2S_COPYROOM_ENTER : MSGC2S_COPYROOM
 {
 	[MemberAttribute(0)]
 	public int index;
-	public MSGC2S_COPYROOM_ENTER() : base(1)
+	public MSGC2S_COPYROOM_ENTER() : base(CMD.MSG_C2LOGIC_COPYROOM_ENTER)
 	{
 		index = 0;
 	}
 }
 public partial class MSGC2S_COPYROOM_BUY_STRENGTH : MSGC2S_COPYROOM
 {
-	public MSGC2S_COPYROOM_BUY_STRENGTH() : base(2)
+	public MSGC2S_COPYROOM_BUY_STRENGTH() : base(CMD.MSG_C2LOGIC_COPYROOM_BUY_STRENGTH)
 	{
 	}
 }
 public partial class MSGC2S_COPYROOM_REENTER : MSGC2S_COPYROOM
 {
-	public MSGC2S_COPYROOM_REENTER() : base(3)
+	public MSGC2S_COPYROOM_REENTER() : base(CMD.MSG_C2LOGIC_COPYROOM_REENTER)
 	{
 	}
 }
@@ -898,7 +898,7 @@ public partial class MSGC2S_COPYROOM_RAIDS : MSGC2S_COPYROOM
     [MemberAttribute(1)]
     public byte decompose;
     public MSGC2S_COPYROOM_RAIDS()
-        : base(4)
+        : base(CMD.MSG_C2LOGIC_COPYROOM_RAIDS)
     {
 		index = 0;
         decompose = new byte();
@@ -908,7 +908,7 @@ public partial class MSGC2S_COPYROOM_GETFASTRECORD : MSGC2S_COPYROOM
 {
 	[MemberAttribute(0)]
 	public int index;
-	public MSGC2S_COPYROOM_GETFASTRECORD() : base(5)
+	public MSGC2S_COPYROOM_GETFASTRECORD() : base(CMD.MSG_C2LOGIC_COPYROOM_GETFASTRECORD)
 	{
 		index = 0;
 	}
@@ -917,14 +917,14 @@ public partial class MSGC2S_COPYROOM_RUNSKILLSCRIPT : MSGC2S_COPYROOM
 {
 	[MemberAttribute(0)]
 	public int pos;
-	public MSGC2S_COPYROOM_RUNSKILLSCRIPT() : base(6)
+	public MSGC2S_COPYROOM_RUNSKILLSCRIPT() : base(CMD.MSG_C2LOGIC_COPYROOM_RUNSKILLSCRIPT)
 	{
 		pos = 0;
 	}
 }
 public partial class MSGC2S_COPYROOM_BUYGOLDROOMCOUNT : MSGC2S_COPYROOM
 {
-	public MSGC2S_COPYROOM_BUYGOLDROOMCOUNT() : base(7)
+	public MSGC2S_COPYROOM_BUYGOLDROOMCOUNT() : base(CMD.MSG_C2LOGIC_COPYROOM_BUYGOLDROOMCOUNT)
 	{
 	}
 }
@@ -935,7 +935,7 @@ public partial class MSGC2S_COPYROOM_VIPBUYCOUNT : MSGC2S_COPYROOM
     [MemberAttribute(1)]
     public byte type;
     public MSGC2S_COPYROOM_VIPBUYCOUNT()
-        : base(8)
+        : base(CMD.MSG_C2LOGIC_COPYROOM_VIPBUYCOUNT)
     {
 		index = 0;
         type = new byte();
@@ -945,7 +945,7 @@ public partial class MSGC2S_MATCHROOM : MSGC2LOGIC
 {
 	[MemberAttribute(0)]
 	public byte msgtype;
-	public MSGC2S_MATCHROOM(byte type) : base(67)
+	public MSGC2S_MATCHROOM(byte type) : base(CMD.MSG_C2LOGIC_MATCHROOM)
 	{
 		msgtype = type;
 	}
@@ -954,7 +954,7 @@ public partial class MSGC2S_CREATEMATCH : MSGC2S_MATCHROOM
 {
 	[MemberAttribute(0)]
 	public int index;
-	public MSGC2S_CREATEMATCH() : base(1)
+	public MSGC2S_CREATEMATCH() : base(CMD.MSG_C2LOGIC_CREATEMATCH)
 	{
 		index = 0;
 	}
@@ -965,7 +965,7 @@ public partial class MSGC2S_MATCHROOM_AGREE : MSGC2S_MATCHROOM
 	public int index;
 	[MemberAttribute(1)]
 	public int matchindex;
-	public MSGC2S_MATCHROOM_AGREE() : base(2)
+	public MSGC2S_MATCHROOM_AGREE() : base(CMD.MSG_C2LOGIC_MATCHROOM_AGREE)
 	{
 		index = 0;
 		matchindex = 0;
@@ -977,7 +977,7 @@ public partial class MSGC2S_MATCHROOM_JOIN : MSGC2S_MATCHROOM
 	public int index;
 	[MemberAttribute(1)]
 	public int matchindex;
-	public MSGC2S_MATCHROOM_JOIN() : base(6)
+	public MSGC2S_MATCHROOM_JOIN() : base(CMD.MSG_C2LOGIC_MATCHROOM_JOIN)
 	{
 		index = 0;
 		matchindex = 0;
@@ -987,14 +987,14 @@ public partial class MSGC2S_MATCHROOM_TEAMENTER : MSGC2S_MATCHROOM
 {
 	[MemberAttribute(0)]
 	public int index;
-	public MSGC2S_MATCHROOM_TEAMENTER() : base(7)
+	public MSGC2S_MATCHROOM_TEAMENTER() : base(CMD.MSG_C2LOGIC_MATCHROOM_TEAMENTER)
 	{
 		index = 0;
 	}
 }
 public partial class MSGC2S_MATCHROOM_INVITE_TIP : MSGC2S_MATCHROOM
 {
-	public MSGC2S_MATCHROOM_INVITE_TIP() : base(8)
+	public MSGC2S_MATCHROOM_INVITE_TIP() : base(CMD.MSG_C2LOGIC_MATCHROOM_INVITE_TIP)
 	{
 	}
 }
@@ -1009,7 +1009,7 @@ public partial class MSGC2S_MATCHROOM_CANCEL : MSGC2S_MATCHROOM
 	/// cancel 4, enter single 5, join 6, team enter 7 and invite tip 8. The number passed
 	/// identifies the request, not the declaration position.
 	/// </summary>
-	public MSGC2S_MATCHROOM_CANCEL() : base(4)
+	public MSGC2S_MATCHROOM_CANCEL() : base(CMD.MSG_C2LOGIC_MATCHROOM_CANCEL)
 	{
 		index = 0;
 		matchindex = 0;
@@ -1023,7 +1023,7 @@ public partial class MSGC2S_MATCHROOM_ENTER_ACK : MSGC2S_MATCHROOM
 	public int matchindex;
 	[MemberAttribute(2)]
 	public int result;
-	public MSGC2S_MATCHROOM_ENTER_ACK() : base(3)
+	public MSGC2S_MATCHROOM_ENTER_ACK() : base(CMD.MSG_C2LOGIC_MATCHROOM_ENTER_ACK)
 	{
 		index = 0;
 		matchindex = 0;
@@ -1038,7 +1038,7 @@ public partial class MSGC2S_MATCHROOM_ENTER_SINGLE : MSGC2S_MATCHROOM
 	public int matchindex;
 	[MemberAttribute(2)]
 	public int oper;
-	public MSGC2S_MATCHROOM_ENTER_SINGLE() : base(5)
+	public MSGC2S_MATCHROOM_ENTER_SINGLE() : base(CMD.MSG_C2LOGIC_MATCHROOM_ENTER_SINGLE)
 	{
 		index = 0;
 		matchindex = 0;
@@ -1059,14 +1059,14 @@ public partial class MSGC2S_MISC : MSGC2LOGIC
     /// 77. Each subclass passes its own value. Subtype 74 here is unrelated to the copy room
     /// category 74.
     /// </summary>
-    public MSGC2S_MISC(byte type) : base(77)
+    public MSGC2S_MISC(byte type) : base(CMD.MSG_C2LOGIC_MISC)
     {
         msgtype = type;
     }
 }
 public partial class MSGC2S_MISC_CARRIAGE_REFRESH : MSGC2S_MISC
 {
-	public MSGC2S_MISC_CARRIAGE_REFRESH() : base(41)
+	public MSGC2S_MISC_CARRIAGE_REFRESH() : base(CMD.MSG_C2LOGIC_MISC_CARRIAGE_REFRESH)
 	{
 	}
 }
@@ -1075,7 +1075,7 @@ public partial class MSGC2S_MISC_CARRIAGE_START : MSGC2S_MISC
     [MemberAttribute(0)]
     public byte ins;
     public MSGC2S_MISC_CARRIAGE_START()
-        : base(42)
+        : base(CMD.MSG_C2LOGIC_MISC_CARRIAGE_START)
     {
         ins = new byte();
 	}
@@ -1088,43 +1088,43 @@ public partial class MSGC2S_MISC_CARRIAGE_TRANS : MSGC2S_MISC
 }
 public partial class MSGC2S_MISC_CARRIAGE_TRANSBACK : MSGC2S_MISC
 {
-	public MSGC2S_MISC_CARRIAGE_TRANSBACK() : base(44)
+	public MSGC2S_MISC_CARRIAGE_TRANSBACK() : base(CMD.MSG_C2LOGIC_MISC_CARRIAGE_TRANSBACK)
 	{
 	}
 }
 public partial class MSGC2S_MISC_CARRIAGE_DOUBLE : MSGC2S_MISC
 {
-	public MSGC2S_MISC_CARRIAGE_DOUBLE() : base(74)
+	public MSGC2S_MISC_CARRIAGE_DOUBLE() : base(CMD.MSG_C2LOGIC_MISC_CARRIAGE_DOUBLE)
 	{
 	}
 }
 public partial class MSGC2S_MISCREMOVENOWARBUFF : MSGC2S_MISC
 {
-	public MSGC2S_MISCREMOVENOWARBUFF() : base(1)
+	public MSGC2S_MISCREMOVENOWARBUFF() : base(CMD.MSG_C2LOGIC_MISCREMOVENOWARBUFF)
 	{
 	}
 }
 public partial class MSGC2S_MISC_GEMTOGOLD : MSGC2S_MISC
 {
-	public MSGC2S_MISC_GEMTOGOLD() : base(2)
+	public MSGC2S_MISC_GEMTOGOLD() : base(CMD.MSG_C2LOGIC_MISC_GEMTOGOLD)
 	{
 	}
 }
 public partial class MSGC2S_MISC_DEVILLACEY_GETREWARD : MSGC2S_MISC
 {
-	public MSGC2S_MISC_DEVILLACEY_GETREWARD() : base(52)
+	public MSGC2S_MISC_DEVILLACEY_GETREWARD() : base(CMD.MSG_C2LOGIC_MISC_DEVILLACEY_GETREWARD)
 	{
 	}
 }
 public partial class MSGC2S_MISC_ALLACHIEVEREWARD : MSGC2S_MISC
 {
-	public MSGC2S_MISC_ALLACHIEVEREWARD() : base(53)
+	public MSGC2S_MISC_ALLACHIEVEREWARD() : base(CMD.MSG_C2LOGIC_MISC_ACHIEVE_ALLREWARD)
 	{
 	}
 }
 public partial class MSGC2S_MISC_GOLDISLAND_ENTER : MSGC2S_MISC
 {
-	public MSGC2S_MISC_GOLDISLAND_ENTER() : base(54)
+	public MSGC2S_MISC_GOLDISLAND_ENTER() : base(CMD.MSG_C2LOGIC_MISC_GOLDISLAND_ENTER)
 	{
 	}
 }
@@ -1134,7 +1134,7 @@ public partial class MSGC2S_MISC_ADVENTURE_GETREWARD : MSGC2S_MISC
 	public int id;
 	[MemberAttribute(1)]
 	public byte star;
-	public MSGC2S_MISC_ADVENTURE_GETREWARD() : base(60)
+	public MSGC2S_MISC_ADVENTURE_GETREWARD() : base(CMD.MSG_C2LOGIC_MISC_ADVENTURE_GETREWARD)
 	{
 		id = 0;
 		star = 0;
@@ -1144,14 +1144,14 @@ public partial class MSGC2S_MISC_ADVENTURE_PATHWAYNPC : MSGC2S_MISC
 {
 	[MemberAttribute(0)]
 	public int id;
-	public MSGC2S_MISC_ADVENTURE_PATHWAYNPC() : base(61)
+	public MSGC2S_MISC_ADVENTURE_PATHWAYNPC() : base(CMD.MSG_C2LOGIC_MISC_ADVENTURE_PATHWAYNPC)
 	{
 		id = 0;
 	}
 }
 public partial class MSGC2S_MISC_GETRANKTITLE : MSGC2S_MISC
 {
-	public MSGC2S_MISC_GETRANKTITLE() : base(62)
+	public MSGC2S_MISC_GETRANKTITLE() : base(CMD.MSG_C2LOGIC_MISC_GETRANKTITLE)
 	{
 	}
 }
@@ -1159,32 +1159,32 @@ public partial class MSGC2S_MISC_DAY_EXCHANGE : MSGC2S_MISC
 {
 	[MemberAttribute(0)]
 	public int index;
-	public MSGC2S_MISC_DAY_EXCHANGE() : base(71)
+	public MSGC2S_MISC_DAY_EXCHANGE() : base(CMD.MSG_C2LOGIC_MISC_DAY_EXCHANGE)
 	{
 		index = 0;
 	}
 }
 public partial class MSGC2S_MISC_ENTER_MELEE : MSGC2S_MISC
 {
-	public MSGC2S_MISC_ENTER_MELEE() : base(72)
+	public MSGC2S_MISC_ENTER_MELEE() : base(CMD.MSG_C2LOGIC_MISC_ENTER_MELEE)
 	{
 	}
 }
 public partial class MSGC2S_MISC_COMPETE_GETREWARD : MSGC2S_MISC
 {
-	public MSGC2S_MISC_COMPETE_GETREWARD() : base(73)
+	public MSGC2S_MISC_COMPETE_GETREWARD() : base(CMD.MSG_C2LOGIC_MISC_COMPETE_GETREWARD)
 	{
 	}
 }
 public partial class MSGC2S_MISC_LOGINFUND_BUY : MSGC2S_MISC
 {
-	public MSGC2S_MISC_LOGINFUND_BUY() : base(75)
+	public MSGC2S_MISC_LOGINFUND_BUY() : base(CMD.MSG_C2LOGIC_MISC_LOGINFUND_BUY)
 	{
 	}
 }
 public partial class MSGC2S_MISC_LOGINFUND_GET : MSGC2S_MISC
 {
-	public MSGC2S_MISC_LOGINFUND_GET() : base(76)
+	public MSGC2S_MISC_LOGINFUND_GET() : base(CMD.MSG_C2LOGIC_MISC_LOGINFUND_GET)
 	{
 	}
 }
@@ -1192,26 +1192,26 @@ public partial class MSGC2S_MISC_DAYFUND_GET : MSGC2S_MISC
 {
 	[MemberAttribute(0)]
 	public int type;
-	public MSGC2S_MISC_DAYFUND_GET() : base(77)
+	public MSGC2S_MISC_DAYFUND_GET() : base(CMD.MSG_C2LOGIC_MISC_DAYFUND_GET)
 	{
 		type = 0;
 	}
 }
 public partial class MSGC2S_MISC_GODCENETERYREWARD : MSGC2S_MISC
 {
-	public MSGC2S_MISC_GODCENETERYREWARD() : base(3)
+	public MSGC2S_MISC_GODCENETERYREWARD() : base(CMD.MSG_C2LOGIC_MISC_GODCENETERYREWARD)
 	{
 	}
 }
 public partial class MSGC2S_MISC_GODCENETERYBUFFBUY : MSGC2S_MISC
 {
-	public MSGC2S_MISC_GODCENETERYBUFFBUY() : base(4)
+	public MSGC2S_MISC_GODCENETERYBUFFBUY() : base(CMD.MSG_C2LOGIC_MISC_GODCENETERYBUFFBUY)
 	{
 	}
 }
 public partial class MSGC2S_MISC_GODCEMETERY_RAIDS_START : MSGC2S_MISC
 {
-	public MSGC2S_MISC_GODCEMETERY_RAIDS_START() : base(32)
+	public MSGC2S_MISC_GODCEMETERY_RAIDS_START() : base(CMD.MSG_C2LOGIC_MISC_GODCEMETERY_RAIDS_START)
 	{
 	}
 }
@@ -1220,14 +1220,14 @@ public partial class MSGC2S_MISC_GODCEMETERY_RAIDS_STOP : MSGC2S_MISC
     [MemberAttribute(0)]
     public byte type;
     public MSGC2S_MISC_GODCEMETERY_RAIDS_STOP()
-        : base(33)
+        : base(CMD.MSG_C2LOGIC_MISC_GODCEMETERY_RAIDS_STOP)
     {
         type = new byte();
     }
 }
 public partial class MSGC2S_MISC_SIGNDAYREWARD : MSGC2S_MISC
 {
-	public MSGC2S_MISC_SIGNDAYREWARD() : base(10)
+	public MSGC2S_MISC_SIGNDAYREWARD() : base(CMD.MSG_C2LOGIC_MISC_SIGNDAYREWARD)
 	{
 	}
 }
@@ -1238,7 +1238,7 @@ public partial class MSGC2S_MISC_LOTTERY : MSGC2S_MISC
 	[MemberAttribute(1)]
 	public byte consflag;
     public MSGC2S_MISC_LOTTERY()
-        : base(23)
+        : base(CMD.MSG_C2LOGIC_MISC_LOTTERY)
     {
         type = new byte();
         consflag = new byte();

@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// Resource-retrieve messages from the server; the subclasses pass their sub-type.
 /// </summary>
@@ -10,7 +8,7 @@ public class MSGS2C_RETRIEVE : MSGLOGIC2C
 
     public MSGS2C_RETRIEVE() : this((byte)0) { }
     public MSGS2C_RETRIEVE(byte type)
-        : base((UInt16)CMD.MSG_LOGIC2C_RETRIEVE)
+        : base(CMD.MSG_LOGIC2C_RETRIEVE)
     {
         msgtype = type;
     }

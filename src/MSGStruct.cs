@@ -2,14 +2,14 @@ public class MSGC2S_MISC_LOTTERY_RECORD : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public byte type;
-    public MSGC2S_MISC_LOTTERY_RECORD() : base(45)
+    public MSGC2S_MISC_LOTTERY_RECORD() : base(CMD.MSG_C2LOGIC_MISC_LOTTERY_RECORD)
     { type = 0; }
 };
 public class MSGC2S_MISC_QUESTLOTTERYINFO : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int nLType;
-    public MSGC2S_MISC_QUESTLOTTERYINFO() : base(65)
+    public MSGC2S_MISC_QUESTLOTTERYINFO() : base(CMD.MSG_C2LOGIC_MISC_LOTTERYINFO_QUEST)
     { nLType = 0; }
 };
 public class MSGC2S_MISC_UPDATELOTTERYINFO : MSGC2S_MISC
@@ -23,14 +23,14 @@ public class MSGC2S_MISC_UPDATELOTTERYINFO : MSGC2S_MISC
     /// Update carries the lottery type at index 0 and the update type at index 1. Query (65) and
     /// check (67) carry only the lottery type.
     /// </summary>
-    public MSGC2S_MISC_UPDATELOTTERYINFO() : base(66)
+    public MSGC2S_MISC_UPDATELOTTERYINFO() : base(CMD.MSG_C2LOGIC_MISC_LOTTERYINFO_UPDATE)
     { nLType = 0; nUType = 0; }
 };
 public class MSGC2S_MISC_CHECKLOTTERYINFO : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int nLType;
-    public MSGC2S_MISC_CHECKLOTTERYINFO() : base(67)
+    public MSGC2S_MISC_CHECKLOTTERYINFO() : base(CMD.MSG_C2LOGIC_MISC_LOTTERYINFO_CHECK)
     { nLType = 0; }
 };
 /// <summary>
@@ -39,19 +39,19 @@ public class MSGC2S_MISC_CHECKLOTTERYINFO : MSGC2S_MISC
 /// </summary>
 public class MSGC2S_MISC_QUESTCORNUCOPIA : MSGC2S_MISC
 {
-    public MSGC2S_MISC_QUESTCORNUCOPIA() : base(68)
+    public MSGC2S_MISC_QUESTCORNUCOPIA() : base(CMD.MSG_C2LOGIC_MISC_CORNUCOPIA_QUEST)
     { }
 };
 public class MSGC2S_MISC_STARTCORNUCOPIA : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int nCType;
-    public MSGC2S_MISC_STARTCORNUCOPIA() : base(69)
+    public MSGC2S_MISC_STARTCORNUCOPIA() : base(CMD.MSG_C2LOGIC_MISC_CORNUCOPIA_START)
     { nCType = 0; }
 };
 public class MSGC2S_MISC_GETCORNUCOPIAREWARD : MSGC2S_MISC
 {
-    public MSGC2S_MISC_GETCORNUCOPIAREWARD() : base(70)
+    public MSGC2S_MISC_GETCORNUCOPIAREWARD() : base(CMD.MSG_C2LOGIC_MISC_CORNUCOPIA_GETREWARD)
     { }
 };
 public class MSGC2S_MISC_KNIGHT_ACTIVATION : MSGC2S_MISC
@@ -60,57 +60,57 @@ public class MSGC2S_MISC_KNIGHT_ACTIVATION : MSGC2S_MISC
     /// 46 here is passed to MSGC2S_MISC. MSGC2S_VIPMATCH also uses 46, but passes it to MSGC2LOGIC,
     /// so the two numbers belong to different code spaces.
     /// </summary>
-    public MSGC2S_MISC_KNIGHT_ACTIVATION() : base(46)
+    public MSGC2S_MISC_KNIGHT_ACTIVATION() : base(CMD.MSG_C2LOGIC_MISC_KNIGHT_ACTIVATION)
     { }
 };
 public class MSGC2S_MISC_GODCEMETERY_BEGIN : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public byte type;
-    public MSGC2S_MISC_GODCEMETERY_BEGIN() : base(27)
+    public MSGC2S_MISC_GODCEMETERY_BEGIN() : base(CMD.MSG_C2LOGIC_MISC_GODCEMETERY_BEGIN)
     { type = 0; }
 };
 public class MSGC2S_MISC_GOODSDROP : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public uint nGoodsID;
-    public MSGC2S_MISC_GOODSDROP() : base(11)
+    public MSGC2S_MISC_GOODSDROP() : base(CMD.MSG_C2LOGIC_MISC_GOODSDROP)
     { nGoodsID = 0U; }
 };
 public class MSGC2S_MISC_GOHOMECITY : MSGC2S_MISC
 {
-    public MSGC2S_MISC_GOHOMECITY() : base(12)
+    public MSGC2S_MISC_GOHOMECITY() : base(CMD.MSG_C2LOGIC_MISC_GOHOMECITY)
     { }
 };
 public class MSGC2S_MISC_REFRESHCONVOY : MSGC2S_MISC
 {
-    public MSGC2S_MISC_REFRESHCONVOY() : base(16)
+    public MSGC2S_MISC_REFRESHCONVOY() : base(CMD.MSG_C2LOGIC_MISC_REFRESHCONVOY)
     { }
 };
 public class MSGC2S_MISC_FASHION_REBUY : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int nGoodID;
-    public MSGC2S_MISC_FASHION_REBUY() : base(21)
+    public MSGC2S_MISC_FASHION_REBUY() : base(CMD.MSG_C2LOGIC_MISC_FASHION_REBUY)
     { nGoodID = 0; }
 };
 public class MSGC2S_MISC_WORLDTREEWARRESULT : MSGC2S_MISC
 {
-    public MSGC2S_MISC_WORLDTREEWARRESULT() : base(17)
+    public MSGC2S_MISC_WORLDTREEWARRESULT() : base(CMD.MSG_C2LOGIC_MISC_WORLDTREEWARRESULT)
     { }
 };
 public class MSGC2S_MISC_CHUANSONG : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int type;
-    public MSGC2S_MISC_CHUANSONG() : base(18)
+    public MSGC2S_MISC_CHUANSONG() : base(CMD.MSG_C2LOGIC_MISC_CHUANSONG)
     { type = 0; }
 };
 public class MSGC2S_MISC_GETFIRSTRECHARGEREWARD : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public byte type; //0普通 1双倍
-    public MSGC2S_MISC_GETFIRSTRECHARGEREWARD() : base(20)
+    public MSGC2S_MISC_GETFIRSTRECHARGEREWARD() : base(CMD.MSG_C2LOGIC_MISC_GETFIRSTRECHARGEREWARD)
     { type = 0; }
 };
 public class MSGC2S_MISC_RECHARGEBYGUIDE : MSGC2S_MISC
@@ -121,7 +121,7 @@ public class MSGC2S_MISC_RECHARGEBYGUIDE : MSGC2S_MISC
     /// </summary>
     [MemberAttribute(0)]
     public byte[] orderid;
-    public MSGC2S_MISC_RECHARGEBYGUIDE() : base(25)
+    public MSGC2S_MISC_RECHARGEBYGUIDE() : base(CMD.MSG_C2LOGIC_MISC_RECHARGEBYGUIDE)
     { }
 };
 //////////////////////////////////////////////////////////////////////////////
@@ -146,7 +146,7 @@ public class MSGC2S_ACHIEVEMENT : MSGC2LOGIC
     /// reward and 2 sends a CD key.
     /// </summary>
     public MSGC2S_ACHIEVEMENT(byte type)
-        : base(78)
+        : base(CMD.MSG_C2LOGIC_ACHIEVEMENT)
     {
         msgtype = type;
     }
@@ -158,7 +158,7 @@ public class MSGC2S_REWARDACHIEVEMENT : MSGC2S_ACHIEVEMENT
 
     [MemberAttribute(1)]
     public int nIdx;
-    public MSGC2S_REWARDACHIEVEMENT() : base(1)
+    public MSGC2S_REWARDACHIEVEMENT() : base(CMD.MSG_C2LOGIC_ACHIEVEMENT_REWARD)
     { nScriptIdx = 0; nIdx = 0; }
 };
 public class MSGC2S_CDKEYACHIEVEMENT : MSGC2S_ACHIEVEMENT
@@ -169,7 +169,7 @@ public class MSGC2S_CDKEYACHIEVEMENT : MSGC2S_ACHIEVEMENT
     /// </summary>
     [MemberAttribute(0, 32)]
     public string szCDKey;
-    public MSGC2S_CDKEYACHIEVEMENT() : base(2)
+    public MSGC2S_CDKEYACHIEVEMENT() : base(CMD.MSG_C2LOGIC_ACHIEVEMENT_CDKEY)
     { szCDKey = string.Empty; }
 };
 public class MSGC2S_MISC_VITALITYREWARD : MSGC2S_MISC
@@ -179,7 +179,7 @@ public class MSGC2S_MISC_VITALITYREWARD : MSGC2S_MISC
 
     [MemberAttribute(1)]
     public int nType;
-    public MSGC2S_MISC_VITALITYREWARD() : base(37)
+    public MSGC2S_MISC_VITALITYREWARD() : base(CMD.MSG_C2LOGIC_MISC_VITALITY_REWARD)
     { nScriptIdx = 0; nType = 0; }
 };
 //////////////////////////////////////////////////////////////////////////////
@@ -192,7 +192,7 @@ public class MSGC2S_SOCIAL : MSGC2LOGIC
     public MSGC2S_SOCIAL() : this(0)
     { }
     public MSGC2S_SOCIAL(byte type)
-        : base(79)
+        : base(CMD.MSG_C2LOGIC_SOCIAL)
     {
         msgtype = type;
     }
@@ -229,7 +229,7 @@ public class MSGC2S_SOCIAL_MOD : MSGC2S_SOCIAL
     /// <summary>
     /// Only the byte fields are reset here. The string fields stay null until the caller sets them.
     /// </summary>
-    public MSGC2S_SOCIAL_MOD() : base(1)
+    public MSGC2S_SOCIAL_MOD() : base(CMD.MSG_C2LOGIC_SOCIAL_MOD)
     { spGender = 0; spAge = 0; spConstellation = 0; }
 };
 //////////////////////////////////////////////////////////////////////////////
@@ -242,7 +242,7 @@ public class MSGC2S_VIPMATCH : MSGC2LOGIC
     public MSGC2S_VIPMATCH() : this(0)
     { }
     public MSGC2S_VIPMATCH(byte type)
-        : base(46)
+        : base(CMD.MSG_C2LOGIC_VIPMATCH)
     {
         msgtype = type;
     }
@@ -258,28 +258,28 @@ public class MSGC2S_VIP_TRANSPROT : MSGC2S_VIPMATCH
     /// usetype is not set here and stays 0, which is neither listed value, so the caller must
     /// choose 1 or 2.
     /// </summary>
-    public MSGC2S_VIP_TRANSPROT() : base(6)
+    public MSGC2S_VIP_TRANSPROT() : base(CMD.MSG_C2LOGIC_VIP_TRANSPROT)
     { nMapId = 0; }
 };
 public class MSGC2S_VIP_FBTRANSPROT : MSGC2S_VIPMATCH
 {
     [MemberAttribute(0)]
     public int nMapID;
-    public MSGC2S_VIP_FBTRANSPROT() : base(8)
+    public MSGC2S_VIP_FBTRANSPROT() : base(CMD.MSG_C2LOGIC_VIP_FBTRANSPROT)
     { nMapID = 0; }
 };
 public class MSGC2S_VIP_REWARD : MSGC2S_VIPMATCH
 {
     [MemberAttribute(0)]
     public int nLevelID;
-    public MSGC2S_VIP_REWARD() : base(9)
+    public MSGC2S_VIP_REWARD() : base(CMD.MSG_C2LOGIC_VIP_REWARD)
     { nLevelID = 0; }
 };
 public class MSGC2S_MISC_VIPGIFT_BUY : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int nVipLevel;
-    public MSGC2S_MISC_VIPGIFT_BUY() : base(57)
+    public MSGC2S_MISC_VIPGIFT_BUY() : base(CMD.MSG_C2LOGIC_VIPGIFT_BUY)
     { nVipLevel = 0; }
 };
 //////////////////////////////////////////////////////////////////////////////
@@ -292,7 +292,7 @@ public class MSGC2S_REDUCE : MSGC2LOGIC
     public MSGC2S_REDUCE() : this(0)
     { }
     public MSGC2S_REDUCE(byte type)
-        : base(14)
+        : base(CMD.MSG_C2LOGIC_REDUCE)
     {
         msgtype = type;
     }
@@ -301,7 +301,7 @@ public class MSGC2S_REDUCE_BEGIN : MSGC2S_REDUCE
 {
     [MemberAttribute(0)]
     public int nGoodID;
-    public MSGC2S_REDUCE_BEGIN() : base(2)
+    public MSGC2S_REDUCE_BEGIN() : base(CMD.MSG_C2LOGIC_REDUCE_BEGIN)
     { nGoodID = 0; }
 };
 //////////////////////////////////////////////////////////////////////////////
@@ -315,7 +315,7 @@ public class MSGC2S_COUNTRY : MSGC2LOGIC
     public MSGC2S_COUNTRY() : this(0)
     { }
     public MSGC2S_COUNTRY(byte type)
-        : base(19)
+        : base(CMD.MSG_C2LOGIC_COUNTRY)
     {
         msgtype = type;
     }
@@ -334,7 +334,7 @@ public class MSGC2S_COUNTRY_GETVAR : MSGC2S_COUNTRY
     /// 19 here is the sub-message code in msgtype. It equals the family code 19 that MSGC2S_COUNTRY
     /// passes to MSGC2LOGIC, but the two values sit in different fields.
     /// </summary>
-    public MSGC2S_COUNTRY_GETVAR() : base(19)
+    public MSGC2S_COUNTRY_GETVAR() : base(CMD.MSG_C2LOGIC_COUNTRY_GETVAR)
     { countryid = 0; szVarName = string.Empty; clientparam = 0; }
 };
 
@@ -350,7 +350,7 @@ public class stUserRecharge : NullUserCmd
     /// </summary>
     public stUserRecharge()
     {
-        byCmd = 85;
+        byCmd = CMD.RECHARGE_USERCMD;
     }
 };
 //发送充值订单信息  充值平台-->服务器
@@ -367,7 +367,7 @@ public class stUserRechargeAddOrder : stUserRecharge
     public stUserRechargeAddOrder()
     {
         // byParam 1 marks an add-order request.
-        byParam = 1;
+        byParam = CMD.RECHARGE_ADD_ORDER;
         // new byte() is 0, so both fields start at 0 until the caller fills them. Being bytes,
         // they hold only 0–255.
         platForm = new byte();
@@ -390,7 +390,7 @@ public class stUserRechargeAddOrderResult : stUserRecharge
     public stUserRechargeAddOrderResult()
     {
         // byParam 2 marks the result. orderID stays 0 here until a real order number is assigned.
-        byParam = 2;
+        byParam = CMD.RECHARGE_ADD_ORDER_RESULT;
         platForm = 0;
         moneyID = new byte();
         orderID = 0U;
@@ -425,7 +425,7 @@ public class stUserRechargeVerify : stUserRecharge
     {
         // byParam 3 marks verification. num stays 0 and data stays unset until the caller fills
         // both together.
-        byParam = 3;
+        byParam = CMD.RECHARGE_VERIFY;
         platForm = 0;
         orderID = 0U;
         num = 0;
@@ -448,7 +448,7 @@ public class stUserRechargeState : stUserRecharge
     public stUserRechargeState()
     {
         // byParam 4 marks the final state.
-        byParam = 4;
+        byParam = CMD.RECHARGE_STATE;
         orderID = 0U;
         state = new byte();
     }
@@ -459,7 +459,7 @@ public class MSGC2S_MISC_GETFIRSTONLINEREWARD : MSGC2S_MISC
     [MemberAttribute(0)]
     public int id;
 
-    public MSGC2S_MISC_GETFIRSTONLINEREWARD() : base(25)
+    public MSGC2S_MISC_GETFIRSTONLINEREWARD() : base(CMD.MSG_C2LOGIC_MISC_GETFIRSTONLINEREWARD)
     { id = 0; }
 
 };
@@ -467,7 +467,7 @@ public class MSGC2S_MISC_OFFLINEFOREXP_ADDEXP : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public int nType;     // 0 1倍，1 2倍
-    public MSGC2S_MISC_OFFLINEFOREXP_ADDEXP() : base(55)
+    public MSGC2S_MISC_OFFLINEFOREXP_ADDEXP() : base(CMD.MSG_C2LOGIC_OFFLINETIMEFOREXP_ADDEXP)
     { nType = 0; }
 };
 //query if the next refresh time will reach
@@ -478,7 +478,7 @@ public class MSGC2S_MISC_EXPROOMBOXRETURN : MSGC2S_MISC
 
     [MemberAttribute(1)]
     public int result; // 1,will reach 0,not reach
-    public MSGC2S_MISC_EXPROOMBOXRETURN() : base(63)
+    public MSGC2S_MISC_EXPROOMBOXRETURN() : base(CMD.MSG_C2LOGIC_MISC_EXPROOMBOXRETURN)
     {
         scriptid = 0;
         result = 0;
@@ -496,7 +496,7 @@ public class MSGC2S_BUILDING : MSGC2LOGIC
     /// 18 is the building family. Sub-codes 1–7 follow below and each must stay unique.
     /// </summary>
     public MSGC2S_BUILDING(byte type)
-        : base(18)
+        : base(CMD.MSG_C2LOGIC_BUILDING)
     {
         msgtype = type;
     }
@@ -513,7 +513,7 @@ public class MSGC2S_MOUNTBUILDING : MSGC2S_BUILDING
 
     [MemberAttribute(1)]
     public int seatID;    //座位ID
-    public MSGC2S_MOUNTBUILDING() : base(1)
+    public MSGC2S_MOUNTBUILDING() : base(CMD.MSG_C2LOGIC_BUILDING_MOUNT)
     {
         buildingID = 0;
         seatID = 0;
@@ -527,7 +527,7 @@ public class MSGC2S_DISMOUNTBUILDING : MSGC2S_BUILDING
 
     [MemberAttribute(1)]
     public int seatID;    //座位ID
-    public MSGC2S_DISMOUNTBUILDING() : base(2)
+    public MSGC2S_DISMOUNTBUILDING() : base(CMD.MSG_C2LOGIC_BUILDING_DISMOUNT)
     {
         buildingID = 0;
         seatID = 0;
@@ -565,7 +565,7 @@ public class MSGC2S_USERIDESKILL : MSGC2S_BUILDING
 
     [MemberAttribute(8)]
     public float fdir;
-    public MSGC2S_USERIDESKILL() : base(3)
+    public MSGC2S_USERIDESKILL() : base(CMD.MSG_C2LOGIC_BUILDING_USESKILL)
     {
         buildingID = 0;
         seatID = 0;
@@ -602,7 +602,7 @@ public class MSGC2S_RIDEBUILDMOVE : MSGC2S_BUILDING
 
     [MemberAttribute(5)]
     public uint regionid;
-    public MSGC2S_RIDEBUILDMOVE() : base(4)
+    public MSGC2S_RIDEBUILDMOVE() : base(CMD.MSG_C2LOGIC_RIDEBUILDING_MOVE)
     {
         buildingID = 0U;
         fStartX = 0f;
@@ -636,7 +636,7 @@ public class MSGC2S_RIDEBUILDINGSTARTMOVE : MSGC2S_BUILDING
 
     [MemberAttribute(5)]
     public uint regionid;
-    public MSGC2S_RIDEBUILDINGSTARTMOVE() : base(5)
+    public MSGC2S_RIDEBUILDINGSTARTMOVE() : base(CMD.MSG_C2LOGIC_RIDEBUILDING_MOVESTART)
     {
         buildingID = 0U;
         fStartX = 0f;
@@ -661,7 +661,7 @@ public class MSGC2S_RIDEBUILDINGSTOPMOVE : MSGC2S_BUILDING
 
     [MemberAttribute(3)]
     public uint regionid;
-    public MSGC2S_RIDEBUILDINGSTOPMOVE() : base(6)
+    public MSGC2S_RIDEBUILDINGSTOPMOVE() : base(CMD.MSG_C2LOGIC_RIDEBUILDING_MOVESTOP)
     {
         buildingID = 0U;
         fEndX = 0f;
@@ -681,7 +681,7 @@ public class MSGC2S_BUILDINGCLICKCOMMAND : MSGC2S_BUILDING
     /// Assignment order here has no effect on the wire. buildingID still goes first because it
     /// holds index 0.
     /// </summary>
-    public MSGC2S_BUILDINGCLICKCOMMAND() : base(7)
+    public MSGC2S_BUILDINGCLICKCOMMAND() : base(CMD.MSG_C2LOGIC_BUILDING_USECOMMAND)
     {
         commandid = 0U;
         buildingID = 0U;
@@ -702,20 +702,20 @@ public class MSGC2S_FVF : MSGC2LOGIC
     /// sends a player ID and a position byte.
     /// </summary>
     public MSGC2S_FVF(byte type)
-        : base(82)
+        : base(CMD.MSG_C2LOGIC_FVF)
     {
         msgtype = type;
     }
 };
 public class MSGC2S_FVF_QUERYINFO : MSGC2S_FVF
 {
-    public MSGC2S_FVF_QUERYINFO() : base(1)
+    public MSGC2S_FVF_QUERYINFO() : base(CMD.MSG_C2LOGIC_FVF_QUERYINFO)
     {
     }
 };
 public class MSGC2S_FVF_QUERYMEMBERLIST : MSGC2S_FVF
 {
-    public MSGC2S_FVF_QUERYMEMBERLIST() : base(2)
+    public MSGC2S_FVF_QUERYMEMBERLIST() : base(CMD.MSG_C2LOGIC_FVF_QUERYMEMBERLIST)
     {
     }
 };
@@ -726,7 +726,7 @@ public class MSGC2S_FVF_APPOINT : MSGC2S_FVF
 
     [MemberAttribute(1)]
     public byte pos;//0士兵 1队长
-    public MSGC2S_FVF_APPOINT() : base(3)
+    public MSGC2S_FVF_APPOINT() : base(CMD.MSG_C2LOGIC_FVF_APPOINT)
     {
         playerID = 0;
         pos = 0;
@@ -734,34 +734,34 @@ public class MSGC2S_FVF_APPOINT : MSGC2S_FVF
 };
 public class MSGC2S_FVF_WORSHIP : MSGC2S_FVF
 {
-    public MSGC2S_FVF_WORSHIP() : base(4)
+    public MSGC2S_FVF_WORSHIP() : base(CMD.MSG_C2LOGIC_FVF_WORSHIP)
     {
     }
 };
 public class MSGC2S_FVF_REWARDGIFT : MSGC2S_FVF
 {
-    public MSGC2S_FVF_REWARDGIFT() : base(5)
+    public MSGC2S_FVF_REWARDGIFT() : base(CMD.MSG_C2LOGIC_FVF_REWARDGIFT)
     {
     }
 };
 
 public class MSGC2S_FVF_LEAVECOPY : MSGC2S_FVF
 {
-    public MSGC2S_FVF_LEAVECOPY() : base(6)
+    public MSGC2S_FVF_LEAVECOPY() : base(CMD.MSG_C2LOGIC_FVF_LEAVECOPY)
     {
     }
 };
 
 public class MSGC2S_FVF_GOTOKINGCITY : MSGC2S_FVF
 {
-    public MSGC2S_FVF_GOTOKINGCITY() : base(7)
+    public MSGC2S_FVF_GOTOKINGCITY() : base(CMD.MSG_C2LOGIC_FVF_GOTOKINGCITY)
     {
     }
 };
 
 public class MSGC2S_FVF_LEFTTIME : MSGC2S_FVF
 {
-    public MSGC2S_FVF_LEFTTIME() : base(8)
+    public MSGC2S_FVF_LEFTTIME() : base(CMD.MSG_C2LOGIC_FVF_LEFTTIME)
     {
     }
 };
@@ -772,7 +772,7 @@ public class MSGC2S_SUIT : MSGC2LOGIC
     public byte msgtype;
 
     public MSGC2S_SUIT(byte type)
-        : base(83)
+        : base(CMD.MSG_C2LOGIC_SUIT)
     {
         msgtype = type;
     }
@@ -785,7 +785,7 @@ public class MSGC2S_SUIT_RECAST : MSGC2S_SUIT
 {
     [MemberAttribute(0)]
     public uint nGoodID;
-    public MSGC2S_SUIT_RECAST() : base(1)
+    public MSGC2S_SUIT_RECAST() : base(CMD.MSG_C2LOGIC_SUIT_RECAST)
     { nGoodID = 0U; }
 };
 
@@ -800,7 +800,7 @@ public class MSGC2S_PRE : MSGC2LOGIC
     { }
 
     public MSGC2S_PRE(byte type)
-        : base(84)
+        : base(CMD.MSG_C2LOGIC_PRE)
     {
         msgtype = type;
     }
@@ -809,7 +809,7 @@ public class MSGC2S_PRE_GETCUMURECHARGEREWARD : MSGC2S_PRE
 {
     [MemberAttribute(0)]
     public int nID;
-    public MSGC2S_PRE_GETCUMURECHARGEREWARD() : base(1)
+    public MSGC2S_PRE_GETCUMURECHARGEREWARD() : base(CMD.MSG_C2LOGIC_PRE_GETCUMURECHARGEREWARD)
     { nID = 0; }
 };
 //当日充值预览
@@ -817,7 +817,7 @@ public class MSGC2S_PRE_QUESTCUMURECHARGEINFO : MSGC2S_PRE
 {
     [MemberAttribute(0)]
     public int nType; //1总共充值 2道具封顶
-    public MSGC2S_PRE_QUESTCUMURECHARGEINFO() : base(10)
+    public MSGC2S_PRE_QUESTCUMURECHARGEINFO() : base(CMD.MSG_C2LOGIC_PRE_QUESTCUMURECHARGEINFO)
     { nType = 0; }
 };
 
@@ -825,28 +825,28 @@ public class MSGC2S_PRE_QUESTCOSTRECHARGEINFO : MSGC2S_PRE
 {
     [MemberAttribute(0)]
     public int nType;
-    public MSGC2S_PRE_QUESTCOSTRECHARGEINFO() : base(11)
+    public MSGC2S_PRE_QUESTCOSTRECHARGEINFO() : base(CMD.MSG_C2LOGIC_PRE_QUESTCOSTRECHARGEINFO)
     { nType = 0; }
 };
 public class MSGC2S_PRE_GETCOSTRECHARGEREWARD : MSGC2S_PRE
 {
     [MemberAttribute(0)]
     public int nID;
-    public MSGC2S_PRE_GETCOSTRECHARGEREWARD() : base(12)
+    public MSGC2S_PRE_GETCOSTRECHARGEREWARD() : base(CMD.MSG_C2LOGIC_PRE_GETCOSTRECHARGEREWARD)
     { nID = 0; }
 };
 public class MSGC2S_PRE_BUYPRIVILEGEGOODS : MSGC2S_PRE
 {
     [MemberAttribute(0)]
     public int nID; //特权礼包表 ID
-    public MSGC2S_PRE_BUYPRIVILEGEGOODS() : base(13)
+    public MSGC2S_PRE_BUYPRIVILEGEGOODS() : base(CMD.MSG_C2LOGIC_PRE_BUYPRIVILEGEGOODS)
     { nID = 0; }
 };
 public class MSGC2S_MISC_TIPSUCCESS : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public byte type;
-    public MSGC2S_MISC_TIPSUCCESS() : base(26)
+    public MSGC2S_MISC_TIPSUCCESS() : base(CMD.MSG_C2LOGIC_MISC_TIPSUCCESS)
     { type = 0; }
 };
 public class MSGC2S_PRE_SPECIALQUEST_GETREWARD : MSGC2S_PRE
@@ -856,14 +856,14 @@ public class MSGC2S_PRE_SPECIALQUEST_GETREWARD : MSGC2S_PRE
 
     [MemberAttribute(1)]
     public int nQuestID; // 用于新手引导任务奖励是否已经领取
-    public MSGC2S_PRE_SPECIALQUEST_GETREWARD() : base(2)
+    public MSGC2S_PRE_SPECIALQUEST_GETREWARD() : base(CMD.MSG_C2LOGIC_PRE_SPECIALQUEST_GETREWARD)
     { nID = 0; nQuestID = 0; }
 };
 public class MSGC2S_PRE_SPECIALQUEST_GETTOTALREWARD : MSGC2S_PRE
 {
     [MemberAttribute(0)]
     public int nID;
-    public MSGC2S_PRE_SPECIALQUEST_GETTOTALREWARD() : base(3)
+    public MSGC2S_PRE_SPECIALQUEST_GETTOTALREWARD() : base(CMD.MSG_C2LOGIC_PRE_SPECIALQUEST_GETTOTALREWARD)
     { nID = 0; }
 };
 public class MSGC2S_REWARDMONTHCARD : MSGC2S_MISC
@@ -874,7 +874,7 @@ public class MSGC2S_REWARDMONTHCARD : MSGC2S_MISC
     [MemberAttribute(1)]
     public int nDayValue;
 
-    public MSGC2S_REWARDMONTHCARD() : base(30)
+    public MSGC2S_REWARDMONTHCARD() : base(CMD.MSG_C2LOGIC_MISC_MONTHCARDREWARD)
     { nID = 0; nDayValue = 0; }
 };
 /// <summary>
@@ -890,7 +890,7 @@ public class MSGC2S_NEWPET : MSGC2LOGIC
     { }
 
     public MSGC2S_NEWPET(byte utype)
-        : base(85)
+        : base(CMD.MSG_C2LOGIC_NEWPET)
     {
         PET_MSGTYPE = utype;
     }
@@ -899,7 +899,7 @@ public class MSGC2S_QUESTNEWPETINFO : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
     public uint nPetID;
-    public MSGC2S_QUESTNEWPETINFO() : base(1)
+    public MSGC2S_QUESTNEWPETINFO() : base(CMD.MSG_C2LOGIC_NEWPET_QUESTINFO)
     { nPetID = 0U; }
 };
 //删除一个玩家的宠物
@@ -907,7 +907,7 @@ public class MSGC2S_NEWDELPET : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
     public uint nPetID;
-    public MSGC2S_NEWDELPET() : base(2)
+    public MSGC2S_NEWDELPET() : base(CMD.MSG_C2LOGIC_NEWPET_DELPET)
     { nPetID = 0U; }
 };
 //宠物出战
@@ -915,7 +915,7 @@ public class MSGC2S_PUTOUTNEWPET : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
     public uint nPetID; //宠物存储id
-    public MSGC2S_PUTOUTNEWPET() : base(3)
+    public MSGC2S_PUTOUTNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_PUTOUTPET)
     { nPetID = 0U; }
 };
 //宠物升级天赋 对应id
@@ -926,7 +926,7 @@ public class MSGC2S_TALENTUPNEWPET : MSGC2S_NEWPET
 
     [MemberAttribute(1)]
     public uint nTalentID;
-    public MSGC2S_TALENTUPNEWPET() : base(4)
+    public MSGC2S_TALENTUPNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_TALENTUP)
     { nPetID = 0U; nTalentID = 0U; }
 };
 //宠物重置加点
@@ -934,7 +934,7 @@ public class MSGC2S_REVOKETALENTPOINTNEWPET : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
     public uint nPetID;
-    public MSGC2S_REVOKETALENTPOINTNEWPET() : base(5)
+    public MSGC2S_REVOKETALENTPOINTNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_REVOKETALENTPOINT)
     { nPetID = 0U; }
 };
 
@@ -949,7 +949,7 @@ public class MSGC2S_EQUIPNEWPET : MSGC2S_NEWPET
 
     [MemberAttribute(1)]
     public uint nEquipID;
-    public MSGC2S_EQUIPNEWPET() : base(6)
+    public MSGC2S_EQUIPNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_EQUIP)
     { nPetID = 0U; nEquipID = 0U; }
 };
 
@@ -961,7 +961,7 @@ public class MSGC2S_EUNQUIPNEWPET : MSGC2S_NEWPET
 
     [MemberAttribute(1)]
     public uint nEquipID;
-    public MSGC2S_EUNQUIPNEWPET() : base(7)
+    public MSGC2S_EUNQUIPNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_UNEQUIP)
     { nPetID = 0U; nEquipID = 0U; }
 };
 //宠物装备升级
@@ -975,7 +975,7 @@ public class MSGC2S_EQUIPUPGRADENEWPET : MSGC2S_NEWPET
     /// </summary>
     [MemberAttribute(1)]
     public uint upCount; //升级数值
-    public MSGC2S_EQUIPUPGRADENEWPET() : base(8)
+    public MSGC2S_EQUIPUPGRADENEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_EQUIPUPGRADE)
     { nEquipID = 0U; }
 };
 
@@ -984,7 +984,7 @@ public class MSGC2S_EQUIPSELLNEWPET : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
     public uint nEquipID;
-    public MSGC2S_EQUIPSELLNEWPET() : base(9)
+    public MSGC2S_EQUIPSELLNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_EQUIPSELL)
     { nEquipID = 0U; }
 };
 
@@ -993,7 +993,7 @@ public class MSGC2S_FRAGMENTCOMPOSENEWPET : MSGC2S_NEWPET
 {
     [MemberAttribute(0)]
     public uint nPetIndex; //资质碎片id
-    public MSGC2S_FRAGMENTCOMPOSENEWPET() : base(10)
+    public MSGC2S_FRAGMENTCOMPOSENEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_FRAGMENTCOMPOSE)
     { nPetIndex = 0U; }
 };
 //资质灵丹
@@ -1004,7 +1004,7 @@ public class MSGC2S_RANKUPNEWPET : MSGC2S_NEWPET
 
     [MemberAttribute(1)]
     public uint nConsumePetID;
-    public MSGC2S_RANKUPNEWPET() : base(11)
+    public MSGC2S_RANKUPNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_RANKUP)
     { nPetID = 0U; nConsumePetID = 0U; }
 };
 //  品级升级
@@ -1015,7 +1015,7 @@ public class MSGC2S_QUALITYUPNEWPET : MSGC2S_NEWPET
 
     [MemberAttribute(1)]
     public uint nConsumePetID;
-    public MSGC2S_QUALITYUPNEWPET() : base(12)
+    public MSGC2S_QUALITYUPNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_QUALITYUP)
     { nPetID = 0U; nConsumePetID = 0U; }
 };
 
@@ -1029,7 +1029,7 @@ public class MSGC2S_DECOMPOSENEWPET : MSGC2S_NEWPET
     [MemberAttribute(0, 10)]
     public uint[] nPetID;
     public MSGC2S_DECOMPOSENEWPET()
-        : base(13)
+        : base(CMD.MSG_C2LOGIC_NEWPET_DECOMPOSE)
     { }
 };
 
@@ -1044,7 +1044,7 @@ public class MSGC2S_FEEDNEWPET : MSGC2S_NEWPET
 
     [MemberAttribute(2)]
     public uint nFeedCount;
-    public MSGC2S_FEEDNEWPET() : base(14)
+    public MSGC2S_FEEDNEWPET() : base(CMD.MSG_C2LOGIC_NEWPET_FEED)
     {
         nPetID = 0U;
         nFeedID = 0U;
@@ -1063,7 +1063,7 @@ public class MSGC2S_BATTLE : MSGC2LOGIC
     }
 
     public MSGC2S_BATTLE(byte type)
-        : base(86)
+        : base(CMD.MSG_C2LOGIC_BATTLE)
     {
         msgtype = type;
     }
@@ -1076,14 +1076,14 @@ public class MSGC2S_BATTLE_BEGINMATCH : MSGC2S_BATTLE
 {
     [MemberAttribute(0)]
     public int mapid;
-    public MSGC2S_BATTLE_BEGINMATCH() : base(1)
+    public MSGC2S_BATTLE_BEGINMATCH() : base(CMD.MSG_C2LOGIC_BATTLE_BEGINMATCH)
     { mapid = 0; }
 };
 public class MSGC2S_BATTLE_CANCELMATCH : MSGC2S_BATTLE
 {
     [MemberAttribute(0)]
     public int mapid;
-    public MSGC2S_BATTLE_CANCELMATCH() : base(2)
+    public MSGC2S_BATTLE_CANCELMATCH() : base(CMD.MSG_C2LOGIC_BATTLE_CANCELMATCH)
     { mapid = 0; }
 };
 public class MSGC2S_BATTLE_ENTERSELECT : MSGC2S_BATTLE
@@ -1093,7 +1093,7 @@ public class MSGC2S_BATTLE_ENTERSELECT : MSGC2S_BATTLE
 
     [MemberAttribute(1)]
     public byte result; // 0cancel  1accept
-    public MSGC2S_BATTLE_ENTERSELECT() : base(3)
+    public MSGC2S_BATTLE_ENTERSELECT() : base(CMD.MSG_C2LOGIC_BATTLE_ENTERSELECT)
     { mapid = 0; result = 0; }
 };
 
@@ -1106,14 +1106,14 @@ public class MSGC2S_PVP_BEGINMATCH : MSGC2S_BATTLE
     /// </summary>
     [MemberAttribute(0)]
     public int mapid;
-    public MSGC2S_PVP_BEGINMATCH() : base(4)
+    public MSGC2S_PVP_BEGINMATCH() : base(CMD.MSG_C2LOGIC_PVP_BEGINMATCH)
     { mapid = 0; }
 };
 public class MSGC2S_PVP_CANCELMATCH : MSGC2S_BATTLE
 {
     [MemberAttribute(0)]
     public int mapid;
-    public MSGC2S_PVP_CANCELMATCH() : base(5)
+    public MSGC2S_PVP_CANCELMATCH() : base(CMD.MSG_C2LOGIC_PVP_CANCELMATCH)
     { mapid = 0; }
 };
 public class MSGC2S_PVP_ENTERSELECT : MSGC2S_BATTLE
@@ -1123,13 +1123,13 @@ public class MSGC2S_PVP_ENTERSELECT : MSGC2S_BATTLE
 
     [MemberAttribute(1)]
     public byte result; // 0cancel  1accept
-    public MSGC2S_PVP_ENTERSELECT() : base(6)
+    public MSGC2S_PVP_ENTERSELECT() : base(CMD.MSG_C2LOGIC_PVP_ENTERSELECT)
     { mapid = 0; result = 0; }
 };
 
 public class MSGC2S_MISC_GETZONEINFO : MSGC2S_MISC
 {
-    public MSGC2S_MISC_GETZONEINFO() : base(31)
+    public MSGC2S_MISC_GETZONEINFO() : base(CMD.MSG_C2LOGIC_MISC_GETZONEINFO)
     { }
 };
 
@@ -1145,7 +1145,7 @@ public class MSGC2S_COLLECT : MSGC2LOGIC
     { }
 
     public MSGC2S_COLLECT(byte utype)
-        : base(89)
+        : base(CMD.MSG_C2LOGIC_COLLECT)
     {
         msgtype = utype;
     }
@@ -1154,7 +1154,7 @@ public class MSGC2S_COLLECT_GETREWARD : MSGC2S_COLLECT
 {
     [MemberAttribute(0)]
     public int id;
-    public MSGC2S_COLLECT_GETREWARD() : base(1)
+    public MSGC2S_COLLECT_GETREWARD() : base(CMD.MSG_C2LOGIC_COLLECT_GETREWARD)
     { id = 0; }
 };
 //pvp
@@ -1169,20 +1169,20 @@ public class MSGC2S_PVP : MSGC2LOGIC
     { }
 
     public MSGC2S_PVP(byte type)
-        : base(109)
+        : base(CMD.MSG_C2LOGIC_PVP)
     {
         msgtype = type;
     }
 };
 public class MSGC2S_PVP_GETMAININFO : MSGC2S_PVP
 {
-    public MSGC2S_PVP_GETMAININFO() : base(1)
+    public MSGC2S_PVP_GETMAININFO() : base(CMD.MSG_C2LOGIC_PVP_GETMAININFO)
     { }
 };
 //领取奖励 
 public class MSGC2S_PVP_GETREWARD : MSGC2S_PVP
 {
-    public MSGC2S_PVP_GETREWARD() : base(2)
+    public MSGC2S_PVP_GETREWARD() : base(CMD.MSG_C2LOGIC_PVP_GETREWARD)
     { }
 };
 
@@ -1198,7 +1198,7 @@ public class MSGC2S_SIGN : MSGC2LOGIC
     /// 49 is the monthly sign-in family. The sub-messages shown here use codes 3, 4 and 5.
     /// </summary>
     public MSGC2S_SIGN(byte type)
-        : base(49)
+        : base(CMD.MSG_C2LOGIC_SIGN)
     {
         msgtype = type;
     }
@@ -1206,7 +1206,7 @@ public class MSGC2S_SIGN : MSGC2LOGIC
 // 请求每月签到信息
 public class MSGC2S_MONTHSIGH_GETINFO : MSGC2S_SIGN
 {
-    public MSGC2S_MONTHSIGH_GETINFO() : base(3)
+    public MSGC2S_MONTHSIGH_GETINFO() : base(CMD.MSG_C2LOGIC_MONTHSIGN_GETINFO)
     { }
 };
 //做签到状态
@@ -1217,7 +1217,7 @@ public class MSGC2S_MONTHSIGN_DO : MSGC2S_SIGN
     /// <summary>
     /// ucType starts at 0, while 1 is the listed normal sign-in, so the caller must set it.
     /// </summary>
-    public MSGC2S_MONTHSIGN_DO() : base(4)
+    public MSGC2S_MONTHSIGN_DO() : base(CMD.MSG_C2LOGIC_MONTHSIGN_DO)
     { ucType = 0; }
 };
 //领取额外奖励
@@ -1228,7 +1228,7 @@ public class MSGC2S_MONTHSIGN_GETEXTRAREWARD : MSGC2S_SIGN
     /// </summary>
     [MemberAttribute(0)]
     public byte ucCount; // 领取的天数
-    public MSGC2S_MONTHSIGN_GETEXTRAREWARD() : base(5)
+    public MSGC2S_MONTHSIGN_GETEXTRAREWARD() : base(CMD.MSG_C2LOGIC_MONTHSIGN_GETEXTRAREWARD)
     { ucCount = 0; }
 };
 
@@ -1236,7 +1236,7 @@ public class MSGC2S_MISC_GETONLINEREWARD : MSGC2S_MISC
 {
     [MemberAttribute(0)]
     public uint time;
-    public MSGC2S_MISC_GETONLINEREWARD() : base(22)
+    public MSGC2S_MISC_GETONLINEREWARD() : base(CMD.MSG_C2LOGIC_MISC_GETONLINEREWARD)
     { time = 0U; }
 };
 
@@ -1250,7 +1250,7 @@ public class MSGC2S_MC : MSGC2LOGIC
     public byte msgtype;
 
     public MSGC2S_MC(byte type)
-        : base(103)
+        : base(CMD.MSG_C2LOGIC_MC)
     {
         msgtype = type;
     }
@@ -1258,7 +1258,7 @@ public class MSGC2S_MC : MSGC2LOGIC
 
 public class MSGC2S_MC_LEVEL_QUERY : MSGC2S_MC
 {
-    public MSGC2S_MC_LEVEL_QUERY() : base(1)
+    public MSGC2S_MC_LEVEL_QUERY() : base(CMD.MSG_C2LOGIC_MC_LEVEL_QUERY)
     {
     }
 };
@@ -1267,27 +1267,27 @@ public class MSGC2S_MC_LEVEL_REWARD : MSGC2S_MC
 {
     [MemberAttribute(0)]
     public int nLevel;
-    public MSGC2S_MC_LEVEL_REWARD() : base(2)
+    public MSGC2S_MC_LEVEL_REWARD() : base(CMD.MSG_C2LOGIC_MC_LEVEL_REWARD)
     { nLevel = 0; }
 };
 
 public class MSGC2S_MC_FSTCHARGE_QUERY : MSGC2S_MC
 {
-    public MSGC2S_MC_FSTCHARGE_QUERY() : base(3)
+    public MSGC2S_MC_FSTCHARGE_QUERY() : base(CMD.MSG_C2LOGIC_MC_FSTCHARGE_QUERY)
     {
     }
 };
 
 public class MSGC2S_MC_FSTCHARGE_REWARD : MSGC2S_MC
 {
-    public MSGC2S_MC_FSTCHARGE_REWARD() : base(4)
+    public MSGC2S_MC_FSTCHARGE_REWARD() : base(CMD.MSG_C2LOGIC_MC_FSTCHARGE_REWARD)
     {
     }
 };
 
 public class MSGC2S_MC_LEVELFUND_PURCHASE : MSGC2S_MC
 {
-    public MSGC2S_MC_LEVELFUND_PURCHASE() : base(5)
+    public MSGC2S_MC_LEVELFUND_PURCHASE() : base(CMD.MSG_C2LOGIC_MC_LEVELFUND_PURCHASE)
     {
     }
 };
@@ -1296,7 +1296,7 @@ public class MSGC2S_MC_LEVELFUND_REWARD : MSGC2S_MC
 {
     [MemberAttribute(0)]
     public int nLevel;
-    public MSGC2S_MC_LEVELFUND_REWARD() : base(6)
+    public MSGC2S_MC_LEVELFUND_REWARD() : base(CMD.MSG_C2LOGIC_MC_LEVELFUND_REWARD)
     { nLevel = 0; }
 };
 
@@ -1304,13 +1304,13 @@ public class MSGC2S_MC_EVALUATE_REWARD : MSGC2S_MC
 {
     [MemberAttribute(0)]
     public byte value;
-    public MSGC2S_MC_EVALUATE_REWARD() : base(7)
+    public MSGC2S_MC_EVALUATE_REWARD() : base(CMD.MSG_C2LOGIC_MC_EVALUATE_REWARD)
     { value = 0; }
 };
 public class MSGC2S_MC_DISCOUNTMALL_BUY : MSGC2S_MC
 {
     [MemberAttribute(0)]
     public int seq;
-    public MSGC2S_MC_DISCOUNTMALL_BUY() : base(8)
+    public MSGC2S_MC_DISCOUNTMALL_BUY() : base(CMD.MSG_C2LOGIC_MC_DISCOUNTMALL_BUY)
     { seq = 0; }
 };

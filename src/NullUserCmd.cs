@@ -11,7 +11,7 @@ public class NullUserCmd
 
     public NullUserCmd()
     {
-        byCmd = 0;
-        byParam = 0;
+        byCmd = CMD.CMD_NULL;
+        byParam = CMD.PARA_NULL;
     }
 }
