@@ -556,7 +556,7 @@ public partial class DataManager : UnitySingleton<DataManager> ,IManager
     {
         // The daily limit is the config base plus VIP privilege 21. With a base of 5 and a VIP
         // grant of 3, the limit is 8.
-        return alchemyConfig.getgoldcount + MyVip.GetVipCountByIndex(21);
+        return alchemyConfig.getgoldcount + MyVip.GetVipCountByIndex((int)VIPPrivilege.EVIPCNT_GEMTOGOLD);
     }
 
     public AlchemyTouch GetalchemyTouchInfo(int uNum)
@@ -691,7 +691,7 @@ public partial class DataManager : UnitySingleton<DataManager> ,IManager
     public int MaxResetNum()
     {
         // The reset limit is the config base plus VIP privilege 8.
-        return thousandConfig.MaxResetNum + MyVip.GetVipCountByIndex(8);
+        return thousandConfig.MaxResetNum + MyVip.GetVipCountByIndex((int)VIPPrivilege.EVIPCNT_THOUNDTOWER);
     }
           
     /// <summary>
@@ -1203,7 +1203,7 @@ public partial class DataManager : UnitySingleton<DataManager> ,IManager
         // Returns the first level that grants privilege 13, or 0 if none does.
         for (int i = 0; i < xmlvip.VipList.Count; i++)
         {
-            if (xmlvip.VipList[i].GetVipCountByIndex(13) > 0)
+            if (xmlvip.VipList[i].GetVipCountByIndex((int)VIPPrivilege.EVIPCNT_OFFLINEEXP) > 0)
             {
                 return xmlvip.VipList[i].Level;
             }
@@ -1213,7 +1213,7 @@ public partial class DataManager : UnitySingleton<DataManager> ,IManager
     public int GetOfflineValue(int currLv)
     {
         // Here currLv is the list index itself, with no offset.
-        return xmlvip.VipList[currLv].GetVipCountByIndex(13);
+        return xmlvip.VipList[currLv].GetVipCountByIndex((int)VIPPrivilege.EVIPCNT_OFFLINEEXP);
     }
 
 
