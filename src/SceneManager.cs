@@ -273,7 +273,7 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
         PlayerManager.Instance.SetLight(CurMapID);
         // Must be computed before the assignment below, because the setter replaces the old type.
         // It is true only when leaving TRADEWAR for usage 0, and then equipment is refreshed.
-        bool needSend = CurServerSceneType == ServerSceneType.ROOM_USAGE_TRADEWAR && msgRgnenter.usage == 0;
+        bool needSend = CurServerSceneType == ServerSceneType.ROOM_USAGE_TRADEWAR && msgRgnenter.usage == (uint)ServerSceneType.EMPTY;
         CurServerSceneType = (ServerSceneType)msgRgnenter.usage;
         if (needSend && PlayerManager.Instance.MainPlayer != null)
         {
@@ -283,7 +283,7 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
         GameObject main = GameObject.FindWithTag("MainCamera");
         if (main != null)
         {
-            main.transform.localPosition = new Vector3((float)msgRgnenter.mindis, (float)msgRgnenter.cHAngle, (float)msgRgnenter.cVAngle);
+            main.transform.localPosition = new Vector3(msgRgnenter.mindis, msgRgnenter.cHAngle, msgRgnenter.cVAngle);
         }
 
         CurMapRotationY = GetMapRotationY();
@@ -316,7 +316,7 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
         // Auto way-finding resumes only when the target quest's RoomFind is not 1 and usage is 0,
         // 106 or 107.
         if (PlayerManager.Instance.MainPlayer != null && PlayerManager.Instance.MainPlayer.tragetquest.RoomFind != 1)
-            if (msgRgnenter.usage == 0 || msgRgnenter.usage == 106 || msgRgnenter.usage == 107)
+            if (msgRgnenter.usage == (uint)ServerSceneType.EMPTY || msgRgnenter.usage == (uint)ServerSceneType.REGIONAI_TYPE_FAMILY || msgRgnenter.usage == (uint)ServerSceneType.REGIONAI_TYPE_UNCHARTED)
             {
                 PlayerManager.Instance.MainPlayer.CheckAutoFindWay();
                 PlayerManager.Instance.MainPlayer.FindNextWay();
@@ -515,7 +515,7 @@ public class SceneManager : UnitySingleton<SceneManager>, IManager
 
         // For usage 102, way-finding stops and each leg of the load waits an extra 2 seconds
         // before going on.
-        if (msgRgnenter != null && msgRgnenter.usage == 102)
+        if (msgRgnenter != null && msgRgnenter.usage == (uint)ServerSceneType.REGIONAI_TYPE_NEWARENA)
         {
             if (PlayerManager.Instance.MainPlayer != null)
             {
