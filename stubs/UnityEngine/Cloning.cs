@@ -80,7 +80,7 @@ namespace UnityEngine
                 && t.IsDefined(typeof(SerializableAttribute), false);
         }
 
-        // Behaviour 1: null [Serializable] class fields get a new instance, null List<T>/T[] fields an empty one.
+        // Null [Serializable] class fields get a new instance, null List<T>/T[] fields an empty one.
         internal static void FillDefaults(object obj, int depth)
         {
             if (obj == null || depth > MaxDepth)
@@ -113,7 +113,7 @@ namespace UnityEngine
             }
         }
 
-        // Behaviour 2: Instantiate(GameObject). The map holds original -> clone for every
+        // Instantiate(GameObject). The map holds original -> clone for every
         // GameObject, Transform and component of the cloned hierarchy.
         internal static GameObject CloneGameObject(GameObject original, out Dictionary<object, object> map)
         {

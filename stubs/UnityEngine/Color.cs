@@ -20,14 +20,6 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public Color(float r, float g, float b)
-        {
-            this.r = r;
-            this.g = g;
-            this.b = b;
-            this.a = 1f;
-        }
-
         public static Color white
         {
             get { return new Color(1f, 1f, 1f, 1f); }
@@ -36,21 +28,6 @@ namespace UnityEngine
         public static Color gray
         {
             get { return new Color(0.5f, 0.5f, 0.5f, 1f); }
-        }
-
-        // == is approximate (squared difference below 1e-10), Equals is exact.
-        public static bool operator ==(Color x, Color y)
-        {
-            float dr = x.r - y.r;
-            float dg = x.g - y.g;
-            float db = x.b - y.b;
-            float da = x.a - y.a;
-            return dr * dr + dg * dg + db * db + da * da < 1e-10f;
-        }
-
-        public static bool operator !=(Color x, Color y)
-        {
-            return !(x == y);
         }
 
         public bool Equals(Color other)

@@ -1,7 +1,5 @@
 // Stand-in for Unity's Component, written as plain .NET code so the game's scripts run without Unity.
 // This is not the real engine.
-using System;
-
 namespace UnityEngine
 {
     public class Component : Object
@@ -22,11 +20,6 @@ namespace UnityEngine
         public T GetComponent<T>()
         {
             return gameObjectRef != null ? gameObjectRef.GetComponent<T>() : default(T);
-        }
-
-        public Component GetComponent(Type t)
-        {
-            return gameObjectRef != null ? gameObjectRef.GetComponent(t) : null;
         }
 
         internal override string GetNameCore()

@@ -21,11 +21,6 @@ namespace UnityEngine
 
         public static string root { get; set; } = Path.Combine(AppContext.BaseDirectory, "Resources");
 
-        public static Object Load(string path)
-        {
-            return Load(path, typeof(Object));
-        }
-
         public static T Load<T>(string path) where T : Object
         {
             return Load(path, typeof(T)) as T;
@@ -94,11 +89,7 @@ namespace UnityEngine
 
         private static TextAsset LoadText(string file)
         {
-            byte[] raw = File.ReadAllBytes(file);
-            string text;
-            using (StreamReader reader = new StreamReader(new MemoryStream(raw), Encoding.UTF8, true))
-                text = reader.ReadToEnd();
-            TextAsset asset = new TextAsset(text, raw);
+            TextAsset asset = new TextAsset(File.ReadAllText(file, Encoding.UTF8));
             asset.name = Path.GetFileNameWithoutExtension(file);
             return asset;
         }
