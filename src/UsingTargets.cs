@@ -31,7 +31,6 @@ namespace Utility { class Placeholder { } }
 namespace Mars.GameClient.Controller { class Placeholder { } }
 namespace Enums { class Placeholder { } }
 namespace SkillSystem { class Placeholder { } }
-namespace ProtoBuf { class Placeholder { } }
 namespace friend { class Placeholder { } }
 namespace USpeedUI { class Placeholder { } }
 namespace PublicSystem { class Placeholder { } }
